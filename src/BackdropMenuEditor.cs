@@ -3,7 +3,6 @@ using System;
 using MediaPortal.GUI.Library;
 using MediaPortal.Configuration;
 using MediaPortal.Profile;
-using MediaPortal.Player;
 
 using System.ComponentModel;
 using System.Drawing;
@@ -166,8 +165,8 @@ namespace MediaPortal.Plugins
           {
             readConfigFile(xmlreader);
           }
-          // The timer ticks every 500 ms but is not started here. Only an arrow-key action in
-          // OnNewAction starts it.
+          // The timer ticks every 500 ms from here on; the fullscreen windows stop it and an
+          // arrow-key action in OnNewAction starts it again.
           refreshTimer = new System.Timers.Timer(500.0);
           // The basic home timeout is set because that is the expected first window; the first
           // window activation sets it again.
@@ -176,10 +175,10 @@ namespace MediaPortal.Plugins
           refreshTimer.Interval = 500.0;
           GUIControl.HideControl(GUIWindowManager.ActiveWindow, 93761234);
 
-          // Only Stop removes the OnActivateWindow handler. OnNewAction and the timer handler stay
-          // attached.
+          // Stop removes both handlers again.
           GUIWindowManager.OnActivateWindow += new GUIWindowManager.WindowActivationHandler(GUIWindowManager_OnActivateWindow);
           GUIWindowManager.OnNewAction += new OnActionHandler(GUIWindowManager_OnNewAction);
+          refreshTimer.Start();
         }
       }
       catch (Exception)
@@ -296,6 +295,7 @@ namespace MediaPortal.Plugins
           refreshTimer.Stop();
         }
         GUIWindowManager.OnActivateWindow -= new GUIWindowManager.WindowActivationHandler(GUIWindowManager_OnActivateWindow);
+        GUIWindowManager.OnNewAction -= new OnActionHandler(GUIWindowManager_OnNewAction);
       }
       catch (Exception)
       {

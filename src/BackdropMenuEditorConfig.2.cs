@@ -35,15 +35,6 @@ namespace MediaPortal.Plugins
     // Used to manipulate 'used' list
     int updateIndex = 999; // This is an index of the used_list
 
-    public BackdropMenuEditorConfig()
-    {
-        //
-        // Required for Windows Form Designer support
-        //
-        InitializeComponent();
-
-    }
-
       /// <summary>
       /// Returns true only when the skin name stored in the settings is exactly "Backdrop". The
       /// match is case-sensitive, and a missing key reads as "", which gives false.
@@ -246,9 +237,9 @@ namespace MediaPortal.Plugins
                     ok = false;
                 }
             }
-            else if (comboBox16.SelectedItem.Equals("Fanart Plugin"))
+            else if (comboBox16.SelectedItem == null)
             {
-                // For a fanart backdrop, reaching this branch always refuses the item.
+                // A fanart backdrop is refused when no backdrop is chosen in comboBox16.
                 MessageBox.Show("'Backdrop Name' must have a value (like Random Movies).");
                 ok = false;
             }

@@ -290,7 +290,41 @@ namespace MediaPortal.Plugins
 
     private void btSave_Click(object sender, EventArgs e)
     {
+      DoSave();
+    }
 
+    /// <summary>
+    /// False when a value that DoSave writes is missing: a shown menu without a title, a mode, or
+    /// the path or fanart choice that its mode needs; or no default menu or idle time.
+    /// </summary>
+    private bool checkFields()
+    {
+      return checkMenuFields(checkBox2, textBox1, comboBox11, textBox15, comboBox3)
+        && checkMenuFields(checkBox1, textBox2, comboBox10, textBox16, comboBox4)
+        && checkMenuFields(checkBox3, textBox4, comboBox9, textBox17, comboBox12)
+        && checkMenuFields(checkBox4, textBox6, comboBox8, textBox18, comboBox13)
+        && checkMenuFields(checkBox5, textBox8, comboBox7, textBox19, comboBox14)
+        && checkMenuFields(checkBox6, textBox7, comboBox6, textBox3, comboBox15)
+        && comboBox2.SelectedItem != null && IdleTimeOther.SelectedItem != null && IdleTimeBasic.SelectedItem != null;
+    }
+
+    private bool checkMenuFields(CheckBox shown, TextBox title, ComboBox mode, TextBox imagePath, ComboBox fanart)
+    {
+      if (!shown.Checked)
+        return true;
+      if (title.Text.Length == 0 || mode.SelectedItem == null)
+        return false;
+      if (mode.SelectedItem.Equals("Fanart Plugin"))
+        return fanart.SelectedItem != null;
+      return imagePath.Text.Length > 0;
+    }
+
+    /// <summary>
+    /// The file name part of a path, after the last backslash or slash.
+    /// </summary>
+    private string getFilenameOnly(string s)
+    {
+      return s.Substring(s.LastIndexOfAny(new char[] { '\\', '/' }) + 1);
     }
 
     private void btCancel_Click(object sender, EventArgs e)

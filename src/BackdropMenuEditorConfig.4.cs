@@ -37,7 +37,16 @@ namespace MediaPortal.Plugins
         private string latestMovingPictures;
         private string latestTVSeries;
         private string latestTVRecordings;
-        List<menuItem> AvailmenuItems;
+        private string useMenu1;
+        private string useMenu2;
+        private string useMenu3;
+        private string useMenu4;
+        private string useMenu5;
+        private string useMenu6;
+        private string doHideClock;
+        private string doCenterMenu;
+        private bool configloaded;
+        private int menuCount;
         #endregion
         /// <summary>
         /// Fills every choice list with fixed entries, then builds the available menu targets from

@@ -5,10 +5,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using MediaPortal;
-using MediaPortal.Util;
-using MediaPortal.TagReader;
 using MediaPortal.Configuration;
-using MediaPortal.GUI.Pictures;
 using MediaPortal.GUI.Library;
 using WindowPlugins.GUITVSeries;
 

@@ -7,7 +7,6 @@ using MediaPortal.GUI.Library;
 
 
 using System.Collections;
-using MediaPortal.Util;
 
 #region OnlineVideos
 using OnlineVideos;
@@ -217,6 +216,7 @@ namespace MediaPortal.Plugins
             listBox2.SelectedIndex = -1;
             listBox3.SelectedIndex = -1;
             listBox4.SelectedIndex = -1;
+            listBox5.SelectedIndex = -1;
             comboBox1.Enabled = true;
             if (avail_list.SelectedIndex >= 0)
             {
@@ -441,6 +441,42 @@ namespace MediaPortal.Plugins
                 getSubMenyPart(sw, itemNo, itemLoc, submenu_x, yesno, submenu_visibility, SubItem, itemCount, itemIn.Count);
                 itemLoc++;
             }
+        }
+
+        /// <summary>
+        /// The x of the first menu column: 0, or with a centred menu the start that centres
+        /// menuCount columns of 321 on the 1920-wide screen.
+        /// </summary>
+        private int GetXStartValue()
+        {
+            if (doCenterMenu != "True")
+            {
+                return 0;
+            }
+            SetMenuCount();
+            return (1920 - menuCount * 321) / 2;
+        }
+
+        /// <summary>
+        /// Appends one submenu entry of top-level item itemNo: a button with the entry's name and
+        /// hyperlink, id 770{itemNo}{itemLoc+2}, stacked 33 apart in the submenu background whose
+        /// bottom edge is at 977.
+        /// </summary>
+        private void getSubMenyPart(StreamWriter sw, int itemNo, int itemLoc, string submenu_x, string yesno, string submenu_visibility, menuItem SubItem, int itemCount, int count)
+        {
+            rawXML.AppendLine("<control>");
+            rawXML.AppendLine("  <description>Menu " + itemNo + " Submenu " + SubItem.name + "</description>");
+            rawXML.AppendLine("  <type>button</type>");
+            rawXML.AppendLine("  <id>" + 770 + itemNo + (itemLoc + 2) + "</id>");
+            rawXML.AppendLine("  <posX>" + (int.Parse(submenu_x) + 20) + "</posX>");
+            rawXML.AppendLine("  <posY>" + (977 - 20 - (count - itemLoc) * 33) + "</posY>");
+            rawXML.AppendLine("  <width>293</width>");
+            rawXML.AppendLine("  <height>33</height>");
+            rawXML.AppendLine("  <label>" + SubItem.name + "</label>");
+            rawXML.AppendLine("  <hyperlink>" + SubItem.hyperlink + "</hyperlink>");
+            rawXML.AppendLine(submenu_visibility);
+            rawXML.AppendLine("</control>");
+            rawXML.AppendLine(" ");
         }
 
         /// <summary>

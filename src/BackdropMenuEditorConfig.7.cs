@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using MediaPortal.Configuration;
 using MediaPortal.GUI.Library;
-using MediaPortal.Util;
 
 namespace MediaPortal.Plugins
 {

@@ -5,11 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 
-using MediaPortal.Localisation;
 using MediaPortal.Profile;
-using MediaPortal.Visualization;
 using MediaPortal.Configuration;
-using MediaPortal.Skins;
 
 
 namespace MediaPortal.Plugins
@@ -372,6 +369,10 @@ namespace MediaPortal.Plugins
                         findSite.Value.DiscoverDynamicCategories();
                     }
                     catch { }
+                }
+                // The categories are listed whether or not they were discovered by an earlier call.
+                if (findSite.Value.Settings.Categories != null)
+                {
                     List<string> categoryList = new List<string>();
                     categoryList = findSite.Value.Settings.Categories.Select(c => c.Name).ToList();
 

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using MediaPortal;
 using MediaPortal.Configuration;
 using MediaPortal.Profile;
-using MediaPortal.Dialogs;
-using MediaPortal.Player;
 using MediaPortal.GUI.Library;
 using System.Drawing;
 
@@ -190,7 +188,7 @@ namespace MediaPortal.Plugins
           homeAnchor = "middle";
           break;
       }
-      Point p = new Point(lbl.Location.X + 11, lbl.Location.Y + 11); // labels use mouseup position, +11 to match homebuttons
+      Point p = new Point(lbl.Location.X, lbl.Location.Y); // labels sit at the buttons' posX/posY, as OffsetMenuLabelLocation places them
       XMLBackdropMenuEditor.ChangeButtonPos(id, p, homeAnchor); // update location in xml bufferfile
     }
     #endregion
