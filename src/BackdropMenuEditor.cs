@@ -479,7 +479,9 @@ namespace MediaPortal.Plugins
     public void ShowPlugin()
     {
       BackdropMenuEditorConfig ShowPluginConfig = new BackdropMenuEditorConfig();
-      ShowPluginConfig.ShowDialog();
+      // The dialog closes itself while loading when the skin files have no home structure.
+      if (!ShowPluginConfig.IsDisposed)
+        ShowPluginConfig.ShowDialog();
     }
 
     public bool CanEnable()

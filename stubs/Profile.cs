@@ -55,6 +55,7 @@ namespace MediaPortal.Profile
         sectionElement.AppendChild(element);
       }
       element.InnerText = value == null ? "" : value.ToString();
+      element.IsEmpty = element.InnerText.Length == 0;
       changed = true;
     }
 
