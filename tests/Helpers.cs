@@ -75,7 +75,7 @@ namespace BackdropMenuEditor.Tests
             answered.Add(form);
             if (form is BackdropMenuEditorConfig)
             {
-              form.Close();
+              form.BeginInvoke(new MethodInvoker(form.Close));
               continue;
             }
             FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
