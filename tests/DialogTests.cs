@@ -91,5 +91,186 @@ namespace BackdropMenuEditor.Tests
       });
       Assert.Equal("Pictures", Sample.Get("menuItemNameA0"));
     }
+  
+    static ListBox List(Form form, string name) { return form.Find<ListBox>(name); }
+
+    static string[] Items(Form form, string name) { return List(form, name).Items.Cast<string>().ToArray(); }
+
+    static void Pick(Form form, string available)
+    {
+      ListBox list = List(form, "avail_list");
+      list.SelectedIndex = list.Items.IndexOf(available);
+    }
+
+    static void Add(Form form, string menu, string mode, string name = null, string path = null)
+    {
+      if (name != null)
+        form.Find<TextBox>("new_name").Text = name;
+      if (path != null)
+        form.Find<TextBox>("new_imagepath").Text = path;
+      form.Find<ComboBox>("comboBox1").SelectedItem = menu;
+      form.Find<ComboBox>("comboBox5").SelectedItem = mode;
+      form.Find<ComboBox>("comboBox17").SelectedItem = "No";
+      form.Find<TabControl>("tabControl1").SelectedIndex = 2;
+      form.Find<TabControl>("tabControl2").SelectedIndex = 0;
+      form.Find<Button>("btnAdd").PerformClick();
+    }
+
+    [Fact]
+    public void C4_menu_settings_load_and_the_mode_swaps_the_path_box_for_the_fanart_list_and_browse_opens_a_dialog()
+    {
+      Sample.Copy();
+      var seen = Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<TabControl>("tabControl1").SelectedIndex = 1;
+        Assert.Equal("Pictures", form.Find<TextBox>("textBox1").Text);
+        Assert.True(form.Find<CheckBox>("checkBox2").Checked);
+        Assert.False(form.Find<CheckBox>("checkBox5").Checked);
+        Assert.Equal("Fanart Plugin", form.Find<ComboBox>("comboBox9").SelectedItem);
+        Assert.Equal("Random Movies", form.Find<ComboBox>("comboBox12").SelectedItem);
+        Assert.False(form.Find<TextBox>("textBox17").Visible);
+        Assert.False(form.Find<Button>("button13").Visible);
+        Assert.Equal("Menu 3", form.Find<ComboBox>("comboBox2").SelectedItem);
+        Assert.Equal("3", form.Find<ComboBox>("IdleTimeOther").SelectedItem);
+        Assert.Equal("7", form.Find<ComboBox>("IdleTimeBasic").SelectedItem);
+
+        var mode = form.Find<ComboBox>("comboBox11");
+        mode.SelectedItem = "Fanart Plugin";
+        Assert.Equal("Backdrop Id:", form.Find<Label>("label20").Text);
+        Assert.True(form.Find<ComboBox>("comboBox3").Visible);
+        Assert.False(form.Find<TextBox>("textBox15").Visible);
+        mode.SelectedItem = "Single Image";
+        Assert.Equal("Backdrop Name:", form.Find<Label>("label20").Text);
+        Assert.True(form.Find<TextBox>("textBox15").Visible);
+        form.Find<Button>("button5").PerformClick();
+        mode.SelectedItem = "Multiple Images";
+        Assert.Equal("Backdrop Path:", form.Find<Label>("label20").Text);
+        form.Find<Button>("button5").PerformClick();
+        Assert.Equal("pictures", form.Find<TextBox>("textBox15").Text);
+        form.Close();
+      }, DialogResult.Cancel, DialogResult.Cancel);
+      Assert.Equal(new[] { "Select Thumbnail Picture: ", "Browse For Folder: ", "Save Changes?: Do you want to save your changes?" }, seen);
+    }
+
+    [Fact]
+    public void C5_an_available_window_fills_the_item_and_its_plugin_parameters_and_is_added_updated_moved_and_removed()
+    {
+      Sample.Copy();
+      var seen = Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<TabControl>("tabControl1").SelectedIndex = 2;
+        Pick(form, "myMovingPictures.xml");
+        Assert.Equal("96742", form.Find<TextBox>("new_windowid").Text);
+        Assert.Equal("myMovingPictures.xml", form.Find<TextBox>("new_name").Text);
+        Assert.Equal("movies", form.Find<TextBox>("new_imagepath").Text);
+        Assert.Equal(1, form.Find<TabControl>("tabControl2").SelectedIndex);
+        Assert.Equal(new[] { "", "Genres", "Years", "Unwatched" }, form.Find<ComboBox>("comboBox18").Items.Cast<string>());
+        form.Find<ComboBox>("comboBox18").SelectedItem = "Genres";
+        Assert.Equal(new[] { "", "Action", "Comedy", "Drama" }, form.Find<ComboBox>("comboBox19").Items.Cast<string>());
+        Pick(form, "myonlinevideos.xml");
+        Assert.Equal(new[] { "", "YouTube", "Vimeo" }, form.Find<ComboBox>("comboBox21").Items.Cast<string>());
+        form.Find<ComboBox>("comboBox21").SelectedItem = "Vimeo";
+        Assert.Equal(new[] { "", "Staff Picks" }, form.Find<ComboBox>("comboBox20").Items.Cast<string>());
+        Pick(form, "TVSeries.xml");
+        Assert.Equal(new[] { "", "All", "Favourites", "Unwatched" }, form.Find<ComboBox>("comboBox23").Items.Cast<string>());
+        Pick(form, "mymusicgenres.xml");
+        Assert.Equal(new[] { "", "Artists<Artist>", "Albums<Album>", "Genres<Genre>" }, form.Find<ComboBox>("comboBox22").Items.Cast<string>());
+        form.Find<ComboBox>("comboBox22").SelectedItem = "Albums<Album>";
+        Add(form, "2", "Multiple Images");
+        Assert.Equal(new[] { "Music", "mymusicgenres.xml" }, Items(form, "listBox1"));
+
+        Pick(form, "mypics.xml");
+        Add(form, "2", "Multiple Images", name: "");
+        Assert.Equal(2, List(form, "listBox1").Items.Count);
+
+        List(form, "listBox1").SelectedIndex = 1;
+        Assert.Equal("Albums<Album>", form.Find<ComboBox>("comboBox22").SelectedItem);
+        Assert.False(form.Find<ComboBox>("comboBox1").Enabled);
+        form.Find<TextBox>("new_name").Text = "Albums";
+        form.Find<TabControl>("tabControl2").SelectedIndex = 0;
+        form.Find<Button>("btnAdd").PerformClick();
+        Assert.Equal(new[] { "Music", "Albums" }, Items(form, "listBox1"));
+
+        List(form, "listBox1").SelectedIndex = 1;
+        form.Find<Button>("button4").PerformClick();
+        Assert.Equal(new[] { "Albums", "Music" }, Items(form, "listBox1"));
+        form.Find<Button>("button3").PerformClick();
+        Assert.Equal(new[] { "Music", "Albums" }, Items(form, "listBox1"));
+        List(form, "listBox1").SelectedIndex = 0;
+        form.Find<Button>("button2").PerformClick();
+        Assert.Equal(new[] { "Albums" }, Items(form, "listBox1"));
+        form.Close();
+      });
+      Assert.Equal(new[] { "Missing Fields: All fields must be complete.", "Save Changes?: Do you want to save your changes?" }, seen);
+    }
+
+    [Fact]
+    public void Each_of_the_six_menus_adds_moves_and_removes_its_own_items()
+    {
+      Sample.Copy();
+      var menus = new[] { new[] { "1", "used_list", "btMoveUp", "btMoveDown", "btnRemove" }, new[] { "2", "listBox1", "button4", "button3", "button2" },
+        new[] { "3", "listBox2", "button8", "button7", "button6" }, new[] { "4", "listBox3", "button12", "button11", "button10" },
+        new[] { "5", "listBox4", "button16", "button15", "button14" }, new[] { "6", "listBox5", "button22", "button21", "button20" } };
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        foreach (string[] menu in menus)
+        {
+          var list = List(form, menu[1]);
+          int before = list.Items.Count;
+          Pick(form, "Exit");
+          Add(form, menu[0], "Multiple Images", name: "A" + menu[0]);
+          Pick(form, "Restart");
+          Add(form, menu[0], "Multiple Images", name: "B" + menu[0]);
+          Assert.Equal(new[] { "A" + menu[0], "B" + menu[0] }, Items(form, menu[1]).Skip(before));
+          list.SelectedIndex = before + 1;
+          form.Find<Button>(menu[2]).PerformClick();
+          Assert.Equal(new[] { "B" + menu[0], "A" + menu[0] }, Items(form, menu[1]).Skip(before));
+          form.Find<Button>(menu[3]).PerformClick();
+          Assert.Equal(new[] { "A" + menu[0], "B" + menu[0] }, Items(form, menu[1]).Skip(before));
+          list.SelectedIndex = before;
+          form.Find<Button>(menu[4]).PerformClick();
+          Assert.Equal(new[] { "B" + menu[0] }, Items(form, menu[1]).Skip(before));
+          list.SelectedIndex = before;
+          Assert.Equal("Restart", form.Find<TextBox>("new_windowid").Text);
+        }
+        form.Close();
+      });
+    }
+
+    [Fact]
+    public void Item_paths_follow_the_mode_and_a_menu_takes_fifteen_items_at_most()
+    {
+      Sample.Copy();
+      var seen = Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        Pick(form, "Exit");
+        Add(form, "5", "Multiple Images", path: "backdrops\\sunset.jpg");
+        Add(form, "5", "Single Image", path: "movies");
+        Add(form, "5", "Fanart Plugin");
+        Assert.Empty(List(form, "listBox4").Items);
+        form.Find<ComboBox>("comboBox16").SelectedItem = "Random Music";
+        Add(form, "5", "Fanart Plugin", name: "Fanart");
+        Pick(form, "Exit");
+        Add(form, "5", "Single Image", name: "Sunset", path: "backdrops\\sunset.jpg");
+        for (int i = 2; i <= 15; i++)
+        {
+          Pick(form, "Exit");
+          Add(form, "5", "Multiple Images", name: "Item" + i, path: "movies");
+        }
+        Assert.Equal(15, List(form, "listBox4").Items.Count);
+        Assert.Equal("Item14", Items(form, "listBox4").Last());
+        form.Find<Button>("btSave").PerformClick();
+      });
+      Assert.Equal(new[] { "'Backdrop Path' must be the name of a path and not contain any dots (.)!",
+        "'Image Name' must be the name of a picture somewhere in the Animations directory and must contain a file extensiono (like .jpg).",
+        "'Backdrop Name' must have a value (like Random Movies).", "Only fifteen submenu items are supported per module!" },
+        seen.Take(4).Select(s => s.Substring(s.IndexOf(": ") + 2)));
+      Assert.Equal("Random Music", Sample.Get("menuItemBgE0"));
+      Assert.Equal("backdrops\\sunset.jpg", Sample.Get("menuItemBgE1"));
+    }
   }
 }
