@@ -2,6 +2,7 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using System.Text.RegularExpressions;
 using System.Xml;
 using MediaPortal.Plugins;
 using Xunit;
@@ -271,6 +272,161 @@ namespace BackdropMenuEditor.Tests
         seen.Take(4).Select(s => s.Substring(s.IndexOf(": ") + 2)));
       Assert.Equal("Random Music", Sample.Get("menuItemBgE0"));
       Assert.Equal("backdrops\\sunset.jpg", Sample.Get("menuItemBgE1"));
+    }
+  
+    static string[] Backups()
+    {
+      return Directory.GetFiles(Sample.File("Config", ""), "BackdropMenuEditor.xml_*").Select(Path.GetFileName).ToArray();
+    }
+
+    [Fact]
+    public void C6_save_keeps_a_dated_backup_and_writes_every_setting_and_item_and_refuses_missing_values()
+    {
+      Sample.Copy();
+      var seen = Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<TextBox>("textBox1").Text = "";
+        form.Find<Button>("btSave").PerformClick();
+        Assert.Empty(Backups());
+        form.Find<TextBox>("textBox1").Text = "Photos";
+        form.Find<CheckBox>("checkBox7").Checked = true;
+        form.Find<ComboBox>("IdleTimeBasic").SelectedItem = "2";
+        form.Find<TabControl>("tabControl1").SelectedIndex = 2;
+        List(form, "used_list").SelectedIndex = 1;
+        form.Find<Button>("btnRemove").PerformClick();
+        form.Find<Button>("btSave").PerformClick();
+      });
+      Assert.Equal("ERROR!! Nothing was saved because of missing values!", seen[0].Substring(2));
+      Assert.StartsWith(": Done saving your menu configuration", seen[1]);
+      Assert.Matches(@"^BackdropMenuEditor\.xml_\d{4}_\d{1,2}_\d{1,2}_\d{2}_\d{2}_\d{2}\.xml$", Backups().Single());
+      Assert.Equal("Photos", Sample.Get("menuText1Name"));
+      Assert.Equal("True", Sample.Get("doCenterMenu"));
+      Assert.Equal("2", Sample.Get("IdleTimeBasic"));
+      Assert.Equal("Pictures", Sample.Get("menuItemNameA0"));
+      Assert.Null(Sample.Get("menuItemNameA1"));
+      Assert.Equal("Comedy", Sample.Get("menuItemSubCategoryC0"));
+    }
+
+    [Fact]
+    public void C6_yes_on_closing_saves_and_cancel_closes_without_saving()
+    {
+      Sample.Copy();
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<TextBox>("textBox2").Text = "Songs";
+        form.Find<Button>("btCancel").PerformClick();
+        Application.DoEvents();
+      });
+      Assert.Equal("Music", Sample.Get("menuText2Name"));
+      var seen = Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<TextBox>("textBox2").Text = "Songs";
+        form.Close();
+      }, DialogResult.Yes);
+      Assert.Equal("Songs", Sample.Get("menuText2Name"));
+      Assert.Single(Backups());
+    }
+
+    [Fact]
+    public void C7_the_version_label_names_company_build_name_and_version_and_donate_hands_on_the_link()
+    {
+      Sample.Copy();
+      System.Exception donate = null;
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        string version = typeof(BackdropMenuEditorConfig).Assembly.GetName().Version.ToString();
+        Assert.Matches(@"^\(brimelia\) BackdropMenuEditor\." + Regex.Escape(version) + @" \((Bravo!|Release)\)$", form.Find<Label>("lABELVersion").Text);
+        donate = Record.Exception(() => form.Find<Button>("buttonDonate").PerformClick());
+        form.Close();
+      });
+      // Where no browser is registered, the link reaches Process.Start and it says so.
+      if (donate != null)
+        Assert.Contains("Process.Start", donate.StackTrace);
+    }
+
+    [Fact]
+    public void Fault_a_label_released_where_it_was_loaded_saves_the_position_it_was_loaded_from()
+    {
+      Sample.Copy();
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<Label>("labelTV").Raise("OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+        form.MenuItem("saveToolStripMenuItem").PerformClick();
+        form.Close();
+      });
+      Assert.Equal("422,146", PosXY(Basichome, "93761003"));
+    }
+
+    [Fact]
+    public void Fault_picking_an_available_window_clears_the_menu_6_selection_and_a_site_lists_its_categories_every_time()
+    {
+      Sample.Copy();
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        form.Find<TabControl>("tabControl1").SelectedIndex = 2;
+        List(form, "listBox5").SelectedIndex = 0;
+        Pick(form, "myonlinevideos.xml");
+        Assert.Equal(-1, List(form, "listBox5").SelectedIndex);
+        var sites = form.Find<ComboBox>("comboBox21");
+        foreach (string site in new[] { "YouTube", "Vimeo", "YouTube" })
+          sites.SelectedItem = site;
+        Assert.Equal(new[] { "", "Music", "Sports" }, form.Find<ComboBox>("comboBox20").Items.Cast<string>());
+        form.Close();
+      });
+    }
+
+    [Fact]
+    public void Reading_the_menus_infers_the_backdrop_mode_from_the_stored_path_unless_Yes_or_No_is_stored()
+    {
+      Sample.Copy();
+      File.Copy(Sample.File("skin", Path.Combine("Backdrop", "BackdropMenuEditor.xml")), Sample.File("Config", "BackdropMenuEditor.xml"));
+      Sample.Set("BackdropMenuEditor", "menuText1ImagePath", "backdrops\\home.png", "menuText1Multiimage", "",
+        "menuText2ImagePath", "Random Music", "menuText4Multiimage", "Yes", "menuText5ImagePath", "", "menuText6Multiimage", "Multiple Images");
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        Assert.Equal("Single Image", form.Find<ComboBox>("comboBox11").SelectedItem);
+        Assert.Equal("Fanart Plugin", form.Find<ComboBox>("comboBox10").SelectedItem);
+        Assert.Equal("Random Music", form.Find<ComboBox>("comboBox4").SelectedItem);
+        Assert.Equal("", form.Find<TextBox>("textBox16").Text);
+        Assert.Equal("Multiple Images", form.Find<ComboBox>("comboBox8").SelectedItem);
+        Assert.Equal("tv\\tv.jpg", form.Find<TextBox>("textBox18").Text);
+        Assert.Equal("Multiple Images", form.Find<ComboBox>("comboBox7").SelectedItem);
+        Assert.Equal("pluginsbg", form.Find<TextBox>("textBox19").Text);
+        Assert.Equal("Multiple Images", form.Find<ComboBox>("comboBox6").SelectedItem);
+        form.Close();
+      });
+    }
+
+    [Fact]
+    public void The_available_list_skips_the_skins_own_files_and_guesses_each_windows_image_folder_by_the_first_word_that_fits()
+    {
+      Sample.Copy();
+      var windows = new[] { "Common.dialogs.xml", "dialogYesNo.xml", "BackdropMenuEditor_selector.xml", "BackdropMenuEditor_other.xml", "mytvseriesguide.xml", "mytvseries.xml", "mytv.xml", "musicvideos.xml", "nothing.xml" };
+      for (int i = 0; i < windows.Length; i++)
+        File.WriteAllText(Sample.File("skin", Path.Combine("Backdrop", windows[i])), "<window><id>" + (7000 + i) + "</id></window>");
+      Ui.Run(() =>
+      {
+        var form = Ui.Open();
+        string[] available = Items(form, "avail_list");
+        Assert.DoesNotContain("Common.dialogs.xml", available);
+        Assert.DoesNotContain("dialogYesNo.xml", available);
+        Assert.DoesNotContain("BackdropMenuEditor_other.xml", available);
+        Assert.Contains("BackdropMenuEditor_selector.xml", available);
+        foreach (var expected in new[] { new[] { "mytvseriesguide.xml", "tvguide" }, new[] { "mytvseries.xml", "tvseries" }, new[] { "mytv.xml", "tv" },
+          new[] { "musicvideos.xml", "movies" }, new[] { "nothing.xml", "pluginsbg" } })
+        {
+          Pick(form, expected[0]);
+          Assert.Equal(expected[1], form.Find<TextBox>("new_imagepath").Text);
+        }
+        form.Close();
+      });
     }
   }
 }
