@@ -331,9 +331,9 @@ namespace MediaPortal.Plugins
 
             // hide clock
             if (doHideClock.Equals("True"))
-              GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761232); // show clock
-            else
               GUIControl.HideControl(GUIWindowManager.ActiveWindow, 93761232); // hide clock
+            else
+              GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761232); // show clock
           }
           else if (actWin == (int)GUIWindow.Window.WINDOW_PICTURES)
           {

@@ -212,9 +212,9 @@ namespace MediaPortal.Plugins
         // Ensure all fields are full
         //-----------------------------     
         bool ok = true;
-        // Only the name and the window id are required here. The image path is checked below
-        // according to the backdrop type.
-        if (new_windowid.Text != "" && new_name.Text != "")
+        // The name, the window id, the menu, the mode and the latest media choice are required
+        // here. The image path is checked below according to the backdrop type.
+        if (new_windowid.Text != "" && new_name.Text != "" && comboBox1.SelectedItem != null && comboBox5.SelectedItem != null && comboBox17.SelectedItem != null)
         {
             if (comboBox5.SelectedItem.Equals("Multiple Images"))
             {
@@ -340,10 +340,10 @@ namespace MediaPortal.Plugins
                 // Are we updating an existing menu item or adding a new one
                 if (comboBox1.SelectedItem.Equals("1"))
                 {
-                    // A menu holds at most fifteen items. comboBox1 "1" maps to menuItems1 and
-                    // used_list, "2" to menuItems2 and listBox1, and so on up to menuItems6 and
-                    // listBox5.
-                    if (menuItems1.Count < 15)
+                    // A menu holds at most fifteen items; an update keeps the count, so it is always
+                    // allowed. comboBox1 "1" maps to menuItems1 and used_list, "2" to menuItems2 and
+                    // listBox1, and so on up to menuItems6 and listBox5.
+                    if (menuItems1.Count < 15 || updateIndex != 999)
                     {
                         // Adding a new menu item
                         if (updateIndex == 999)
@@ -373,7 +373,7 @@ namespace MediaPortal.Plugins
                 }
                 else if (comboBox1.SelectedItem.Equals("2"))
                 {
-                    if (menuItems2.Count < 15)
+                    if (menuItems2.Count < 15 || updateIndex != 999)
                     {
                         // Adding a new menu item
                         if (updateIndex == 999)
@@ -398,7 +398,7 @@ namespace MediaPortal.Plugins
                 }
                 else if (comboBox1.SelectedItem.Equals("3"))
                 {
-                    if (menuItems3.Count < 15)
+                    if (menuItems3.Count < 15 || updateIndex != 999)
                     {
                         // Adding a new menu item
                         if (updateIndex == 999)
@@ -422,7 +422,7 @@ namespace MediaPortal.Plugins
                 }
                 else if (comboBox1.SelectedItem.Equals("4"))
                 {
-                    if (menuItems4.Count < 15)
+                    if (menuItems4.Count < 15 || updateIndex != 999)
                     {
                         // Adding a new menu item
                         if (updateIndex == 999)
@@ -446,7 +446,7 @@ namespace MediaPortal.Plugins
                 }
                 else if (comboBox1.SelectedItem.Equals("5"))
                 {
-                    if (menuItems5.Count < 15)
+                    if (menuItems5.Count < 15 || updateIndex != 999)
                     {
                         // Adding a new menu item
                         if (updateIndex == 999)
@@ -471,7 +471,7 @@ namespace MediaPortal.Plugins
                 else
                 {
                     // Any selection other than "1" to "5" lands in menu 6.
-                    if (menuItems6.Count < 15)
+                    if (menuItems6.Count < 15 || updateIndex != 999)
                     {
                         // Adding a new menu item
                         if (updateIndex == 999)
@@ -650,7 +650,7 @@ namespace MediaPortal.Plugins
 			menuItems1.RemoveAt(used_list.SelectedIndex);
 			// The menuItem is removed first, while SelectedIndex still points at it. Once the list
 			// box entry is gone that index no longer refers to the same item.
-			used_list.Items.Remove(used_list.SelectedItem);
+			used_list.Items.RemoveAt(used_list.SelectedIndex);
 
 			// reset the fields in the Menu Item group box (RHS of form).
 			new_name.Text = "";
@@ -679,7 +679,7 @@ namespace MediaPortal.Plugins
 
 			// Remove item from list
 			menuItems2.RemoveAt(listBox1.SelectedIndex);
-			listBox1.Items.Remove(listBox1.SelectedItem);
+			listBox1.Items.RemoveAt(listBox1.SelectedIndex);
 
 			// reset the fields in the Menu Item group box (RHS of form).
 			new_name.Text = "";
@@ -702,7 +702,7 @@ namespace MediaPortal.Plugins
 
 			// Remove item from list
 			menuItems3.RemoveAt(listBox2.SelectedIndex);
-			listBox2.Items.Remove(listBox2.SelectedItem);
+			listBox2.Items.RemoveAt(listBox2.SelectedIndex);
 
 			// reset the fields in the Menu Item group box (RHS of form).
 			new_name.Text = "";
@@ -724,7 +724,7 @@ namespace MediaPortal.Plugins
 
 			// Remove item from list
 			menuItems4.RemoveAt(listBox3.SelectedIndex);
-			listBox3.Items.Remove(listBox3.SelectedItem);
+			listBox3.Items.RemoveAt(listBox3.SelectedIndex);
 
 			// reset the fields in the Menu Item group box (RHS of form).
 			new_name.Text = "";
@@ -746,7 +746,7 @@ namespace MediaPortal.Plugins
 
 			// Remove item from list
 			menuItems5.RemoveAt(listBox4.SelectedIndex);
-			listBox4.Items.Remove(listBox4.SelectedItem);
+			listBox4.Items.RemoveAt(listBox4.SelectedIndex);
 
 			// reset the fields in the Menu Item group box (RHS of form).
 			new_name.Text = "";
@@ -768,7 +768,7 @@ namespace MediaPortal.Plugins
 
 			// Remove item from list
             menuItems6.RemoveAt(listBox5.SelectedIndex);
-            listBox5.Items.Remove(listBox5.SelectedItem);
+            listBox5.Items.RemoveAt(listBox5.SelectedIndex);
 
 			// reset the fields in the Menu Item group box (RHS of form).
 			new_name.Text = "";

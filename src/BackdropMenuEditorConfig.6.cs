@@ -53,8 +53,9 @@ namespace MediaPortal.Plugins
                 ArrayList list = null;
                 try { list = MovingPictureHandler.GetRootNodes(); }
                 catch { }
-                foreach (string s in list)
-                    comboBox18.Items.Add(s);
+                if (list != null)
+                    foreach (string s in list)
+                        comboBox18.Items.Add(s);
                 if (list != null)
                     list.Clear();
                 list = null;
@@ -91,8 +92,9 @@ namespace MediaPortal.Plugins
                 ArrayList list = null;
                 try { list = OnlineVideoHandler.GetSites(); }
                 catch { }
-                foreach (string s in list)
-                    comboBox21.Items.Add(s);
+                if (list != null)
+                    foreach (string s in list)
+                        comboBox21.Items.Add(s);
                 if (list != null)
                     list.Clear();
                 list = null;
@@ -129,8 +131,9 @@ namespace MediaPortal.Plugins
                 ArrayList list = null;
                 try { list = TVSeriesHandler.GetViews(); }
                 catch { }
-                foreach (string s in list)
-                    comboBox23.Items.Add(s);
+                if (list != null)
+                    foreach (string s in list)
+                        comboBox23.Items.Add(s);
                 if (list != null)
                     list.Clear();
                 list = null;
@@ -165,8 +168,9 @@ namespace MediaPortal.Plugins
                 ArrayList list = null;
                 try { list = MusicHandler.GetViews(); }
                 catch { }
-                foreach (string s in list)
-                    comboBox22.Items.Add(s);
+                if (list != null)
+                    foreach (string s in list)
+                        comboBox22.Items.Add(s);
                 if (list != null)
                     list.Clear();
                 list = null;
@@ -198,8 +202,9 @@ namespace MediaPortal.Plugins
                 ArrayList list = null;
                 try { list = MovingPictureHandler.GetSubNodes(comboBox18.SelectedItem.ToString()); }
                 catch { }
-                foreach (string s in list)
-                    comboBox19.Items.Add(s);
+                if (list != null)
+                    foreach (string s in list)
+                        comboBox19.Items.Add(s);
                 if (list != null)
                     list.Clear();
                 list = null;
@@ -228,7 +233,7 @@ namespace MediaPortal.Plugins
                 toolStripStatusLabel1.Text = "Window ID: " + AvailmenuItems[avail_list.SelectedIndex].hyperlink;
                 used_list.SelectedIndex = -1;
                 // Only a Multishortcut item enables editing of the window id here.
-                if (AvailmenuItems[avail_list.SelectedIndex].name.Equals("Multishortcut")) { new_windowid.Enabled = true; }
+                if ("Multishortcut".Equals(AvailmenuItems[avail_list.SelectedIndex].name)) { new_windowid.Enabled = true; }
                 // This must run after the window id text is set, because HandleParameters decides
                 // what to show from that text.
                 HandleParameters();

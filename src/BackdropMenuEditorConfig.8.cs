@@ -181,10 +181,11 @@ namespace MediaPortal.Plugins
                 }
                 catch { }
 
-                foreach (string category in catNames)
-                {
-                    comboBox20.Items.Add(category);
-                }
+                if (catNames != null)
+                    foreach (string category in catNames)
+                    {
+                        comboBox20.Items.Add(category);
+                    }
                 // The handler's shared list is cleared here after its names are copied into
                 // comboBox20.
                 if (catNames != null) { catNames.Clear(); }

@@ -122,10 +122,11 @@ namespace MediaPortal.Plugins
        </item>
        */
 
-      XmlNodeList list = doc.SelectNodes("//posX");
+      XmlNodeList list = doc.SelectNodes("layout/controls/layer/home/item/posX");
       int records = 0;
-      // Records are written back by position to the document-wide posX list, in document order,
-      // not matched by id. The posY and visible loops below follow the same rule.
+      // Records are written back by position to the home items' posX list, in the document order
+      // that Load read them in, not matched by id. The posY and visible loops below follow the
+      // same rule.
       foreach (XmlElement el in list)
       {
         if (records < this.records.Length && this.records[records] != null)
@@ -134,7 +135,7 @@ namespace MediaPortal.Plugins
           records++;
         }
       }
-      list = doc.SelectNodes("//posY");
+      list = doc.SelectNodes("layout/controls/layer/home/item/posY");
       records = 0;
       foreach (XmlElement el in list)
       {
@@ -144,17 +145,17 @@ namespace MediaPortal.Plugins
           records++;
         }
       }
-      list = doc.SelectNodes("//visible");
+      list = doc.SelectNodes("layout/controls/layer/home/item");
       records = 0;
       foreach (XmlElement el in list)
       {
         if (records < this.records.Length && this.records[records] != null)
         {
-          // A visible element without a value attribute still uses up a record slot, so the
-          // records after it stay aligned with their elements.
-          if (el.Attributes["value"] != null) // when htp_hide_clock = ! for first item
+          // An item without a visible value still uses up a record slot, so the records after it
+          // stay aligned with their items.
+          if (el["visible"] != null && el["visible"].Attributes["value"] != null) // when htp_hide_clock = ! for first item
           {
-            el.Attributes["value"].Value = this.records[records].visible;
+            el["visible"].Attributes["value"].Value = this.records[records].visible;
             records++;
             continue;
           }

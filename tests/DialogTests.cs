@@ -179,6 +179,8 @@ namespace BackdropMenuEditor.Tests
         Pick(form, "mymusicgenres.xml");
         Assert.Equal(new[] { "", "Artists<Artist>", "Albums<Album>", "Genres<Genre>" }, form.Find<ComboBox>("comboBox22").Items.Cast<string>());
         form.Find<ComboBox>("comboBox22").SelectedItem = "Albums<Album>";
+        form.Find<TabControl>("tabControl2").SelectedIndex = 0;
+        form.Find<Button>("btnAdd").PerformClick();
         Add(form, "2", "Multiple Images");
         Assert.Equal(new[] { "Music", "mymusicgenres.xml" }, Items(form, "listBox1"));
 
@@ -202,9 +204,14 @@ namespace BackdropMenuEditor.Tests
         List(form, "listBox1").SelectedIndex = 0;
         form.Find<Button>("button2").PerformClick();
         Assert.Equal(new[] { "Albums" }, Items(form, "listBox1"));
+
+        File.Delete(Sample.File("Config", "MovingPicturesCategories.xml"));
+        Pick(form, "myMovingPictures.xml");
+        form.Find<ComboBox>("comboBox18").SelectedItem = "";
+        Assert.Empty(form.Find<ComboBox>("comboBox19").Items);
         form.Close();
       });
-      Assert.Equal(new[] { "Missing Fields: All fields must be complete.", "Save Changes?: Do you want to save your changes?" }, seen);
+      Assert.Equal(new[] { "Missing Fields: All fields must be complete.", "Missing Fields: All fields must be complete.", "Save Changes?: Do you want to save your changes?" }, seen);
     }
 
     [Fact]
@@ -242,7 +249,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void Item_paths_follow_the_mode_and_a_menu_takes_fifteen_items_at_most()
+    public void Item_paths_follow_the_mode_and_a_menu_takes_fifteen_items_at_most_yet_still_updates_one()
     {
       Sample.Copy();
       var seen = Ui.Run(() =>
@@ -264,6 +271,9 @@ namespace BackdropMenuEditor.Tests
         }
         Assert.Equal(15, List(form, "listBox4").Items.Count);
         Assert.Equal("Item14", Items(form, "listBox4").Last());
+        List(form, "listBox4").SelectedIndex = 2;
+        Add(form, "5", "Multiple Images", name: "Renamed", path: "movies");
+        Assert.Equal(new[] { "Sunset", "Renamed", "Item3" }, Items(form, "listBox4").Skip(1).Take(3));
         form.Find<Button>("btSave").PerformClick();
       });
       Assert.Equal(new[] { "'Backdrop Path' must be the name of a path and not contain any dots (.)!",

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Xml;
 using MediaPortal.Plugins;
 using Xunit;
@@ -7,10 +8,10 @@ namespace BackdropMenuEditor.Tests
 {
   public class LayoutTests
   {
-    static string Write(string items)
+    static string Write(string items, string control = "")
     {
       string file = Path.GetTempFileName();
-      File.WriteAllText(file, "<layout><controls><layer><home>" + items + "</home></layer></controls></layout>");
+      File.WriteAllText(file, "<layout><controls>" + control + "<layer><home>" + items + "</home></layer></controls></layout>");
       return file;
     }
 
@@ -30,22 +31,24 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void SaveStatus_writes_back_by_position_and_a_visible_without_value_keeps_its_slot()
+    public void SaveStatus_writes_back_to_the_home_items_only_and_an_item_without_visible_value_keeps_its_slot()
     {
-      string file = Write(Item("93761054", 10, "<visible />") + Item("93761001", 20, "<visible value=\"yes\" />") + Item("93761002", 30, "<visible value=\"yes\" />"));
+      string control = "<control><posX value=\"5\" /><posY value=\"6\" /><visible value=\"yes\" /></control>";
+      string file = Write(Item("93761054", 10, "") + Item("93761001", 20, "<visible value=\"yes\" />") + Item("93761002", 30, "<visible />") + Item("93761003", 40, "<visible value=\"yes\" />"), control);
       var editor = new XMLBackdropMenuEditor(file);
       editor.Load();
       editor.ChangeButtonPos(93761002, new System.Drawing.Point(35, 36), editor.GetPositionAnchor(10));
       editor.Records[1].visible = "no";
-      editor.Records[2].visible = "no";
+      editor.Records[3].visible = "no";
       editor.SaveStatus(file);
       var doc = new XmlDocument();
       doc.Load(file);
       Assert.Equal("35", doc.SelectSingleNode("//item[@id='93761002']/posX/@value").Value);
       Assert.Equal("36", doc.SelectSingleNode("//item[@id='93761002']/posY/@value").Value);
       Assert.Equal("no", doc.SelectSingleNode("//item[@id='93761001']/visible/@value").Value);
-      Assert.Equal("no", doc.SelectSingleNode("//item[@id='93761002']/visible/@value").Value);
-      Assert.Null(doc.SelectSingleNode("//item[@id='93761054']/visible/@value"));
+      Assert.Equal("no", doc.SelectSingleNode("//item[@id='93761003']/visible/@value").Value);
+      Assert.Null(doc.SelectSingleNode("//item[@id='93761002']/visible/@value"));
+      Assert.Equal("5,6,yes", string.Join(",", doc.SelectNodes("//control/*/@value").Cast<XmlNode>().Select(a => a.Value)));
     }
 
     [Fact]

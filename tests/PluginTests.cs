@@ -162,7 +162,7 @@ namespace BackdropMenuEditor.Tests
         Assert.True(Eventually(() => Shown(videos, Description) == true && videos.GetFocusControlId() == Description));
         IdleFor(0);
         Assert.True(Eventually(() => Shown(videos, Description) == false && videos.GetFocusControlId() == 50));
-      }, "IdleTimeBasic", "1", "IdleTimeOther", "1", "doHideClock", "True");
+      }, "IdleTimeBasic", "1", "IdleTimeOther", "1", "doHideClock", "False");
     }
 
     [Fact]
@@ -200,7 +200,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void Idle_rules_zero_turns_idling_off_the_basic_time_is_for_the_basic_home_only_and_lists_need_a_real_selection()
+    public void Idle_rules_zero_turns_idling_off_the_basic_time_is_for_the_basic_home_only_hide_clock_hides_it_and_lists_need_a_real_selection()
     {
       Started((plugin, home) =>
       {
@@ -217,7 +217,7 @@ namespace BackdropMenuEditor.Tests
         Thread.Sleep(800);
         Assert.NotEqual(true, Shown(pictures, Description));
         GUIWindow homeAgain = Window(Home);
-        Assert.True(Eventually(() => Shown(homeAgain, Description) == true));
+        Assert.True(Eventually(() => Shown(homeAgain, Description) == true && Shown(homeAgain, Clock) == false));
 
         GUIWindow recorded = Window((int)GUIWindow.Window.WINDOW_RECORDEDTV, facade: true);
         GUIControl.FocusControl(recorded.GetID, 50);
@@ -240,7 +240,7 @@ namespace BackdropMenuEditor.Tests
         Assert.NotEqual(true, Shown(genres, Description));
         GUIPropertyManager.SetProperty("#genre", "Rock");
         Assert.True(Eventually(() => Shown(genres, Description) == true));
-      }, "IdleTimeBasic", "1", "IdleTimeOther", "20");
+      }, "IdleTimeBasic", "1", "IdleTimeOther", "20", "doHideClock", "True");
     }
   }
 }
