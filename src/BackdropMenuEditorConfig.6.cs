@@ -54,10 +54,11 @@ namespace MediaPortal.Plugins
                 try { list = MovingPictureHandler.GetRootNodes(); }
                 catch { }
                 if (list != null)
+                {
                     foreach (string s in list)
                         comboBox18.Items.Add(s);
-                if (list != null)
                     list.Clear();
+                }
                 list = null;
                 return;
             }
@@ -93,10 +94,11 @@ namespace MediaPortal.Plugins
                 try { list = OnlineVideoHandler.GetSites(); }
                 catch { }
                 if (list != null)
+                {
                     foreach (string s in list)
                         comboBox21.Items.Add(s);
-                if (list != null)
                     list.Clear();
+                }
                 list = null;
                 return;
             }
@@ -132,10 +134,11 @@ namespace MediaPortal.Plugins
                 try { list = TVSeriesHandler.GetViews(); }
                 catch { }
                 if (list != null)
+                {
                     foreach (string s in list)
                         comboBox23.Items.Add(s);
-                if (list != null)
                     list.Clear();
+                }
                 list = null;
                 return;
             }
@@ -169,10 +172,11 @@ namespace MediaPortal.Plugins
                 try { list = MusicHandler.GetViews(); }
                 catch { }
                 if (list != null)
+                {
                     foreach (string s in list)
                         comboBox22.Items.Add(s);
-                if (list != null)
                     list.Clear();
+                }
                 list = null;
                 return;
             }
@@ -203,10 +207,11 @@ namespace MediaPortal.Plugins
                 try { list = MovingPictureHandler.GetSubNodes(comboBox18.SelectedItem.ToString()); }
                 catch { }
                 if (list != null)
+                {
                     foreach (string s in list)
                         comboBox19.Items.Add(s);
-                if (list != null)
                     list.Clear();
+                }
                 list = null;
             }
         }

@@ -182,13 +182,15 @@ namespace MediaPortal.Plugins
                 catch { }
 
                 if (catNames != null)
+                {
                     foreach (string category in catNames)
                     {
                         comboBox20.Items.Add(category);
                     }
-                // The handler's shared list is cleared here after its names are copied into
-                // comboBox20.
-                if (catNames != null) { catNames.Clear(); }
+                    // The handler's shared list is cleared here after its names are copied into
+                    // comboBox20.
+                    catNames.Clear();
+                }
                 catNames = null;
             }
         }
