@@ -348,10 +348,10 @@ namespace MediaPortal.Plugins
           }
           else if (actWin == (int)GUIWindow.Window.WINDOW_RECORDEDTV && GUIWindowManager.GetWindow(actWin).GetFocusControlId() == 50) // recorded TV
           {
-            string selmusic = GUIPropertyManager.GetProperty("#selecteditem");
+            string selectedItem = GUIPropertyManager.GetProperty("#selecteditem");
             // Single-character names and ".." count as no real selection, so the overlay is not
             // shown for them.
-            if (selmusic != null && selmusic.Length > 1 && !selmusic.Equals("..")) // not "parent directory"
+            if (selectedItem != null && selectedItem.Length > 1 && !selectedItem.Equals("..")) // not "parent directory"
             {
               GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761234); // show description
               GUIControl.FocusControl(GUIWindowManager.ActiveWindow, 93761234);
@@ -362,8 +362,8 @@ namespace MediaPortal.Plugins
           }
           else if ((actWin == (int)GUIWindow.Window.WINDOW_VIDEO_TITLE || actWin == (int)GUIWindow.Window.WINDOW_VIDEOS) && GUIWindowManager.GetWindow(actWin).GetFocusControlId() == 50)
           {
-            string selmusic = GUIPropertyManager.GetProperty("#selecteditem");
-            if (selmusic != null && selmusic.Length > 1 && !selmusic.Equals("..")) // not "parent directory"
+            string selectedItem = GUIPropertyManager.GetProperty("#selecteditem");
+            if (selectedItem != null && selectedItem.Length > 1 && !selectedItem.Equals("..")) // not "parent directory"
             {
               GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761234); // show description
               GUIControl.FocusControl(GUIWindowManager.ActiveWindow, 93761234);
@@ -374,13 +374,13 @@ namespace MediaPortal.Plugins
           }
           else if (actWin == (int)GUIWindow.Window.WINDOW_MUSIC_GENRE && GUIWindowManager.GetWindow(actWin).GetFocusControlId() == 50)
           {
-            string selmusic = GUIPropertyManager.GetProperty("#selecteditem");
+            string selectedItem = GUIPropertyManager.GetProperty("#selecteditem");
             string musicGenre1 = GUIPropertyManager.GetProperty("#ArtistInfo.Genres");
             string musicGenre2 = GUIPropertyManager.GetProperty("#genre"); //use this if #ArtistInfo.Genres is not filled, for example when music mp3 is shown
             string musicBio1 = GUIPropertyManager.GetProperty("#ArtistInfo.Bio");
             string musicBio2 = GUIPropertyManager.GetProperty("#AlbumInfo.Review"); //use this review if #ArtistInfo.Bio is empty
             string musicBio3 = GUIPropertyManager.GetProperty("#comment"); //use this if #AlbumInfo.Review is empty
-            if (selmusic != null && selmusic.Length > 1 && !selmusic.Equals("..")) // not "parent directory"
+            if (selectedItem != null && selectedItem.Length > 1 && !selectedItem.Equals("..")) // not "parent directory"
             {
               // Any one of the five genre or bio properties being non-empty is enough to show the
               // description.

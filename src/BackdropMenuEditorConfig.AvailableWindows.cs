@@ -225,29 +225,29 @@ namespace MediaPortal.Plugins
                 // list.
                 string name = file.Name;
 
-                System.Boolean goback = false;
+                bool skip = false;
                 // The prefix tests are case-sensitive, so "common" and "Common" (and "dialog" and
                 // "Dialog") are each listed. The two BackdropMenuEditor_selector and
                 // BackdropMenuEditor_currentvideo tests must stay above the plain
                 // "BackdropMenuEditor" test; placed after it, those two files would be caught by
                 // the broader prefix and skipped. Any name matching none of the prefixes is kept.
-                if (name.StartsWith("common")) { goback = true; }
-                else if (name.StartsWith("Common")) { goback = true; }
-                else if (name.StartsWith("dialog")) { goback = true; }
-                else if (name.StartsWith("Dialog")) { goback = true; }
-                else if (name.StartsWith("references")) { goback = true; }
-                else if (name.StartsWith("fonts")) { goback = true; }
-                else if (name.StartsWith("time")) { goback = true; }
-                else if (name.StartsWith("splashscreen")) { goback = true; }
-                else if (name.StartsWith("topbar")) { goback = true; }
-                else if (name.StartsWith("wizard")) { goback = true; }
-                else if (name.StartsWith("BackdropMenuEditor_selector")) { goback = false; }
-                else if (name.StartsWith("BackdropMenuEditor_currentvideo")) { goback = false; }
-                else if (name.StartsWith("BackdropMenuEditor")) { goback = true; }
-                else if (name.StartsWith("BackdropMenuEditor")) { goback = true; }
-                else if (name.StartsWith(".watched")) { goback = true; }
+                if (name.StartsWith("common")) { skip = true; }
+                else if (name.StartsWith("Common")) { skip = true; }
+                else if (name.StartsWith("dialog")) { skip = true; }
+                else if (name.StartsWith("Dialog")) { skip = true; }
+                else if (name.StartsWith("references")) { skip = true; }
+                else if (name.StartsWith("fonts")) { skip = true; }
+                else if (name.StartsWith("time")) { skip = true; }
+                else if (name.StartsWith("splashscreen")) { skip = true; }
+                else if (name.StartsWith("topbar")) { skip = true; }
+                else if (name.StartsWith("wizard")) { skip = true; }
+                else if (name.StartsWith("BackdropMenuEditor_selector")) { skip = false; }
+                else if (name.StartsWith("BackdropMenuEditor_currentvideo")) { skip = false; }
+                else if (name.StartsWith("BackdropMenuEditor")) { skip = true; }
+                else if (name.StartsWith("BackdropMenuEditor")) { skip = true; }
+                else if (name.StartsWith(".watched")) { skip = true; }
 
-                if (!goback)
+                if (!skip)
                 {
                     // A file that is not well-formed XML throws here, and the exception ends the
                     // whole scan.
@@ -265,10 +265,10 @@ namespace MediaPortal.Plugins
                         MI.hyperlink = iterator.Current.Value;
                         MI.imagePath = getFolderName(name);
 
-                        // Each entry goes into the list box and into AvailmenuItems in the same
+                        // Each entry goes into the list box and into availMenuItems in the same
                         // step, so both receive entries in the same order.
                         avail_list.Items.Add(MI.name);
-                        AvailmenuItems.Add(MI);
+                        availMenuItems.Add(MI);
                     }
                 }
             }
@@ -282,7 +282,7 @@ namespace MediaPortal.Plugins
             MI.imagePath = "games";
 
             avail_list.Items.Add(MI.name);
-            AvailmenuItems.Add(MI);
+            availMenuItems.Add(MI);
 
             MI = new menuItem();
             MI.name = "Exit";
@@ -290,7 +290,7 @@ namespace MediaPortal.Plugins
             MI.imagePath = "shutdownbg";
 
             avail_list.Items.Add(MI.name);
-            AvailmenuItems.Add(MI);
+            availMenuItems.Add(MI);
 
             MI = new menuItem();
             MI.name = "Restart";
@@ -298,7 +298,7 @@ namespace MediaPortal.Plugins
             MI.imagePath = "shutdownbg";
 
             avail_list.Items.Add(MI.name);
-            AvailmenuItems.Add(MI);
+            availMenuItems.Add(MI);
 
             MI = new menuItem();
             MI.name = "Shutdown";
@@ -306,7 +306,7 @@ namespace MediaPortal.Plugins
             MI.imagePath = "shutdownbg";
 
             avail_list.Items.Add(MI.name);
-            AvailmenuItems.Add(MI);
+            availMenuItems.Add(MI);
 
             // Six entries, the same count as the 1 to 6 range in comboBox1.
             comboBox2.Items.Add("Menu 1");

@@ -35,7 +35,7 @@ namespace MediaPortal.Plugins
       this.saveToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.exitToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
       this.groupBox1 = new System.Windows.Forms.GroupBox();
-      this.lABELVersion = new System.Windows.Forms.Label();
+      this.labelVersion = new System.Windows.Forms.Label();
       this.buttonDonate = new System.Windows.Forms.Button();
       this.labelExitMenu = new System.Windows.Forms.Label();
       this.labelSettings = new System.Windows.Forms.Label();
@@ -272,7 +272,7 @@ namespace MediaPortal.Plugins
       // groupBox1
       // 
       this.groupBox1.Controls.Add(this.LabelHome);
-      this.groupBox1.Controls.Add(this.lABELVersion);
+      this.groupBox1.Controls.Add(this.labelVersion);
       this.groupBox1.Controls.Add(this.buttonDonate);
       this.groupBox1.Controls.Add(this.labelExitMenu);
       this.groupBox1.Controls.Add(this.labelSettings);
@@ -290,14 +290,14 @@ namespace MediaPortal.Plugins
       this.groupBox1.Paint += new System.Windows.Forms.PaintEventHandler(this.groupBox1_Paint);
       this.groupBox1.MouseClick += new System.Windows.Forms.MouseEventHandler(this.groupBox1_MouseClick);
       // 
-      // lABELVersion
+      // labelVersion
       // 
-      this.lABELVersion.AutoSize = true;
-      this.lABELVersion.Location = new System.Drawing.Point(18, 323);
-      this.lABELVersion.Name = "lABELVersion";
-      this.lABELVersion.Size = new System.Drawing.Size(45, 17);
-      this.lABELVersion.TabIndex = 8;
-      this.lABELVersion.Text = "label1";
+      this.labelVersion.AutoSize = true;
+      this.labelVersion.Location = new System.Drawing.Point(18, 323);
+      this.labelVersion.Name = "labelVersion";
+      this.labelVersion.Size = new System.Drawing.Size(45, 17);
+      this.labelVersion.TabIndex = 8;
+      this.labelVersion.Text = "label1";
       // 
       // buttonDonate
       // 
@@ -1781,7 +1781,7 @@ namespace MediaPortal.Plugins
     private System.Windows.Forms.Label labelMyMusic;
     private System.Windows.Forms.Label labelTV;
     private System.Windows.Forms.CheckBox checkClock;
-    private System.Windows.Forms.Label lABELVersion;
+    private System.Windows.Forms.Label labelVersion;
     private System.Windows.Forms.Button buttonDonate;
     private System.Windows.Forms.TabControl tabControl1;
     private System.Windows.Forms.TabPage tabPage1;

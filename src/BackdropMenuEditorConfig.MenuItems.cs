@@ -18,7 +18,7 @@ namespace MediaPortal.Plugins
     List<string> ids = new List<string>();
 
     // List of menu items - each menu item is linked to an Id
-    List<menuItem> AvailmenuItems = new List<menuItem>();
+    List<menuItem> availMenuItems = new List<menuItem>();
     List<menuItem> menuItems1     = new List<menuItem>();
     List<menuItem> menuItems2     = new List<menuItem>();
     List<menuItem> menuItems3     = new List<menuItem>();
@@ -56,13 +56,13 @@ namespace MediaPortal.Plugins
       {
           try
           {
-              bool initialised = false;
+              bool selSkin = false;
               // The using block disposes the Settings reader before the result is returned.
               using (Settings xmlreader = new Settings(Config.GetFile(Config.Dir.Config, "MediaPortal.xml")))
               {
-                  initialised = this.readMPConfigFile(xmlreader);
+                  selSkin = this.readMPConfigFile(xmlreader);
               }
-              return initialised;
+              return selSkin;
           }
           catch (Exception)
           {

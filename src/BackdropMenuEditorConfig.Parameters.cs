@@ -231,14 +231,14 @@ namespace MediaPortal.Plugins
             if (avail_list.SelectedIndex >= 0)
             {
                 // Missing values from the item show as empty fields.
-                new_windowid.Text = AvailmenuItems[avail_list.SelectedIndex].hyperlink == null ? "" : AvailmenuItems[avail_list.SelectedIndex].hyperlink;
-                new_name.Text = AvailmenuItems[avail_list.SelectedIndex].name == null ? "" : AvailmenuItems[avail_list.SelectedIndex].name;
-                new_imagepath.Text = AvailmenuItems[avail_list.SelectedIndex].imagePath == null ? "" : AvailmenuItems[avail_list.SelectedIndex].imagePath;
+                new_windowid.Text = availMenuItems[avail_list.SelectedIndex].hyperlink == null ? "" : availMenuItems[avail_list.SelectedIndex].hyperlink;
+                new_name.Text = availMenuItems[avail_list.SelectedIndex].name == null ? "" : availMenuItems[avail_list.SelectedIndex].name;
+                new_imagepath.Text = availMenuItems[avail_list.SelectedIndex].imagePath == null ? "" : availMenuItems[avail_list.SelectedIndex].imagePath;
                 // A null hyperlink concatenates as nothing, leaving just "Window ID: ".
-                toolStripStatusLabel1.Text = "Window ID: " + AvailmenuItems[avail_list.SelectedIndex].hyperlink;
+                toolStripStatusLabel1.Text = "Window ID: " + availMenuItems[avail_list.SelectedIndex].hyperlink;
                 used_list.SelectedIndex = -1;
                 // Only a Multishortcut item enables editing of the window id here.
-                if ("Multishortcut".Equals(AvailmenuItems[avail_list.SelectedIndex].name)) { new_windowid.Enabled = true; }
+                if ("Multishortcut".Equals(availMenuItems[avail_list.SelectedIndex].name)) { new_windowid.Enabled = true; }
                 // This must run after the window id text is set, because HandleParameters decides
                 // what to show from that text.
                 HandleParameters();
@@ -448,7 +448,7 @@ namespace MediaPortal.Plugins
             // itemLoc gives each entry its 0-based position in the submenu, in list order.
             foreach (menuItem SubItem in itemIn)
             {
-                getSubMenyPart(sw, itemNo, itemLoc, submenu_x, yesno, submenu_visibility, SubItem, itemCount, itemIn.Count);
+                getSubMenuPart(sw, itemNo, itemLoc, submenu_x, yesno, submenu_visibility, SubItem, itemCount, itemIn.Count);
                 itemLoc++;
             }
         }
@@ -472,7 +472,7 @@ namespace MediaPortal.Plugins
         /// hyperlink, id 770{itemNo}{itemLoc+2}, stacked 33 apart in the submenu background whose
         /// bottom edge is at 977.
         /// </summary>
-        private void getSubMenyPart(StreamWriter sw, int itemNo, int itemLoc, string submenu_x, string yesno, string submenu_visibility, menuItem SubItem, int itemCount, int count)
+        private void getSubMenuPart(StreamWriter sw, int itemNo, int itemLoc, string submenu_x, string yesno, string submenu_visibility, menuItem SubItem, int itemCount, int count)
         {
             rawXML.AppendLine("<control>");
             rawXML.AppendLine("  <description>Menu " + itemNo + " Submenu " + SubItem.name + "</description>");

@@ -22,7 +22,7 @@ namespace MediaPortal.Plugins
 		{
 			textBox1.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText1Name", "");
 			textBox15.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText1ImagePath", "");
-			string menuText1Multiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText1Multiimage", "");
+			string menuTextMultiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText1Multiimage", "");
 			useMenu1 = xmlreader.GetValueAsString("BackdropMenuEditor", "useMenu1", "");
 			if (useMenu1 != null && useMenu1.Length > 0)
 			{
@@ -49,16 +49,16 @@ namespace MediaPortal.Plugins
 			{
 				textBox15.Text = "pictures";
 			}
-			if (menuText1Multiimage != null && menuText1Multiimage.Length > 0)
+			if (menuTextMultiimage != null && menuTextMultiimage.Length > 0)
 			{
 				// "Yes" and "No" are matched exactly. Any other stored value, including an empty
 				// one, has the mode inferred from the path.
-				if (menuText1Multiimage.Equals("Yes"))
+				if (menuTextMultiimage.Equals("Yes"))
 				{
 					comboBox11.SelectedItem = "Multiple Images";
 					button5.Visible = true;
 				}
-				else if (menuText1Multiimage.Equals("No"))
+				else if (menuTextMultiimage.Equals("No"))
 				{
 					comboBox11.SelectedItem = "Single Image";
 					button5.Visible = true;
@@ -109,8 +109,7 @@ namespace MediaPortal.Plugins
 
 			textBox2.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText2Name", "");
 			textBox16.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText2ImagePath", "");
-			// The variable named for menu 1 is reused for the image mode of menus 2 to 6.
-			menuText1Multiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText2Multiimage", "");
+			menuTextMultiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText2Multiimage", "");
 			useMenu2 = xmlreader.GetValueAsString("BackdropMenuEditor", "useMenu2", "");
 			if (useMenu2 != null && useMenu2.Length > 0)
 			{
@@ -132,14 +131,14 @@ namespace MediaPortal.Plugins
 			{
 				textBox16.Text = "music";
 			}
-			if (menuText1Multiimage != null && menuText1Multiimage.Length > 0)
+			if (menuTextMultiimage != null && menuTextMultiimage.Length > 0)
 			{
-				if (menuText1Multiimage.Equals("Yes"))
+				if (menuTextMultiimage.Equals("Yes"))
 				{
 					button9.Visible = true;
 					comboBox10.SelectedItem = "Multiple Images";
 				}
-				else if (menuText1Multiimage.Equals("No"))
+				else if (menuTextMultiimage.Equals("No"))
 				{
 					comboBox10.SelectedItem = "Single Image";
 					button9.Visible = true;
@@ -188,7 +187,7 @@ namespace MediaPortal.Plugins
 
 			textBox4.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText3Name", "");
 			textBox17.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText3ImagePath", "");
-			menuText1Multiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText3Multiimage", "");
+			menuTextMultiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText3Multiimage", "");
 			useMenu3 = xmlreader.GetValueAsString("BackdropMenuEditor", "useMenu3", "");
 			if (useMenu3 != null && useMenu3.Length > 0)
 			{
@@ -210,14 +209,14 @@ namespace MediaPortal.Plugins
 			{
 				textBox17.Text = "movies";
 			}
-			if (menuText1Multiimage != null && menuText1Multiimage.Length > 0)
+			if (menuTextMultiimage != null && menuTextMultiimage.Length > 0)
 			{
-				if (menuText1Multiimage.Equals("Yes"))
+				if (menuTextMultiimage.Equals("Yes"))
 				{
 					comboBox9.SelectedItem = "Multiple Images";
 					button13.Visible = true;
 				}
-				else if (menuText1Multiimage.Equals("No"))
+				else if (menuTextMultiimage.Equals("No"))
 				{
 					comboBox9.SelectedItem = "Single Image";
 					button13.Visible = true;
@@ -266,7 +265,7 @@ namespace MediaPortal.Plugins
 			
 			textBox6.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText4Name", "");
 			textBox18.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText4ImagePath", "");
-			menuText1Multiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText4Multiimage", "");
+			menuTextMultiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText4Multiimage", "");
 			useMenu4 = xmlreader.GetValueAsString("BackdropMenuEditor", "useMenu4", "");
 			if (useMenu4 != null && useMenu4.Length > 0)
 			{
@@ -288,14 +287,14 @@ namespace MediaPortal.Plugins
 			{
 				textBox18.Text = "games";
 			}
-			if (menuText1Multiimage != null && menuText1Multiimage.Length > 0)
+			if (menuTextMultiimage != null && menuTextMultiimage.Length > 0)
 			{
-				if (menuText1Multiimage.Equals("Yes"))
+				if (menuTextMultiimage.Equals("Yes"))
 				{
 					comboBox8.SelectedItem = "Multiple Images";
 					button18.Visible = true;
 				}
-				else if (menuText1Multiimage.Equals("No"))
+				else if (menuTextMultiimage.Equals("No"))
 				{
 					comboBox8.SelectedItem = "Single Image";
 					button18.Visible = true;
@@ -344,7 +343,7 @@ namespace MediaPortal.Plugins
 			
 			textBox8.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText5Name", "");
 			textBox19.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText5ImagePath", "");
-			menuText1Multiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText5Multiimage", "");
+			menuTextMultiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText5Multiimage", "");
 			useMenu5 = xmlreader.GetValueAsString("BackdropMenuEditor", "useMenu5", "");
 			if (useMenu5 != null && useMenu5.Length > 0)
 			{
@@ -366,14 +365,14 @@ namespace MediaPortal.Plugins
 			{
 				textBox19.Text = "pluginsbg";
 			}
-			if (menuText1Multiimage != null && menuText1Multiimage.Length > 0)
+			if (menuTextMultiimage != null && menuTextMultiimage.Length > 0)
 			{
-				if (menuText1Multiimage.Equals("Yes"))
+				if (menuTextMultiimage.Equals("Yes"))
 				{
 					comboBox7.SelectedItem = "Multiple Images";
 					button19.Visible = true;
 				}
-				else if (menuText1Multiimage.Equals("No"))
+				else if (menuTextMultiimage.Equals("No"))
 				{
 					comboBox7.SelectedItem = "Single Image";
 					button19.Visible = true;
@@ -423,7 +422,7 @@ namespace MediaPortal.Plugins
 			
 			textBox7.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText6Name", "");
 			textBox3.Text = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText6ImagePath", "");
-			menuText1Multiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText6Multiimage", "");
+			menuTextMultiimage = xmlreader.GetValueAsString("BackdropMenuEditor", "menuText6Multiimage", "");
 			useMenu6 = xmlreader.GetValueAsString("BackdropMenuEditor", "useMenu6", "");
 			if (useMenu6 != null && useMenu6.Length > 0)
 			{
@@ -451,14 +450,14 @@ namespace MediaPortal.Plugins
 			{
 				textBox3.Text = "pluginsbg";
 			}
-			if (menuText1Multiimage != null && menuText1Multiimage.Length > 0)
+			if (menuTextMultiimage != null && menuTextMultiimage.Length > 0)
 			{
-				if (menuText1Multiimage.Equals("Yes"))
+				if (menuTextMultiimage.Equals("Yes"))
 				{
 					comboBox6.SelectedItem = "Multiple Images";
 					button23.Visible = true;
 				}
-				else if (menuText1Multiimage.Equals("No"))
+				else if (menuTextMultiimage.Equals("No"))
 				{
 					comboBox6.SelectedItem = "Single Image";
 					button23.Visible = true;
@@ -755,14 +754,14 @@ namespace MediaPortal.Plugins
 			if (listBox1.SelectedItem != null && listBox1.SelectedIndex > 0)
 			{
 				int pos=listBox1.SelectedIndex;
-				Object objA=listBox1.SelectedItem;
-				menuItem objB = menuItems2[pos];
+				Object ObjectToMove=listBox1.SelectedItem;
+				menuItem menuItemToMove = menuItems2[pos];
 				// The list box and the record list get the same remove and insert so their indices
 				// stay paired; an entry at 3 ends at 2.
 				listBox1.Items.RemoveAt(pos);
 				menuItems2.RemoveAt(pos);
-				listBox1.Items.Insert(pos-1,objA);
-				menuItems2.Insert(pos-1,objB);
+				listBox1.Items.Insert(pos-1,ObjectToMove);
+				menuItems2.Insert(pos-1,menuItemToMove);
 				// Reselecting keeps the same entry selected for repeated clicks.
 				listBox1.SelectedIndex=pos-1;
 				// Positions have shifted, so the edit fields are emptied and updateIndex is set to
@@ -782,12 +781,12 @@ namespace MediaPortal.Plugins
 			if (listBox2.SelectedItem != null && listBox2.SelectedIndex > 0)
 			{
 				int pos=listBox2.SelectedIndex;
-				Object objA=listBox2.SelectedItem;
-				menuItem objB = menuItems3[pos];
+				Object ObjectToMove=listBox2.SelectedItem;
+				menuItem menuItemToMove = menuItems3[pos];
 				listBox2.Items.RemoveAt(pos);
 				menuItems3.RemoveAt(pos);
-				listBox2.Items.Insert(pos-1,objA);
-				menuItems3.Insert(pos-1,objB);
+				listBox2.Items.Insert(pos-1,ObjectToMove);
+				menuItems3.Insert(pos-1,menuItemToMove);
 				listBox2.SelectedIndex=pos-1;
 				new_name.Text="";
 				new_imagepath.Text="";
@@ -804,12 +803,12 @@ namespace MediaPortal.Plugins
 			if (listBox3.SelectedItem != null && listBox3.SelectedIndex > 0)
 			{
 				int pos=listBox3.SelectedIndex;
-				Object objA=listBox3.SelectedItem;
-				menuItem objB = menuItems4[pos];
+				Object ObjectToMove=listBox3.SelectedItem;
+				menuItem menuItemToMove = menuItems4[pos];
 				listBox3.Items.RemoveAt(pos);
 				menuItems4.RemoveAt(pos);
-				listBox3.Items.Insert(pos-1,objA);
-				menuItems4.Insert(pos-1,objB);
+				listBox3.Items.Insert(pos-1,ObjectToMove);
+				menuItems4.Insert(pos-1,menuItemToMove);
 				listBox3.SelectedIndex=pos-1;
 				new_name.Text="";
 				new_imagepath.Text="";
@@ -826,12 +825,12 @@ namespace MediaPortal.Plugins
 			if (listBox4.SelectedItem != null && listBox4.SelectedIndex > 0)
 			{
 				int pos=listBox4.SelectedIndex;
-				Object objA=listBox4.SelectedItem;
-				menuItem objB = menuItems5[pos];
+				Object ObjectToMove=listBox4.SelectedItem;
+				menuItem menuItemToMove = menuItems5[pos];
 				listBox4.Items.RemoveAt(pos);
 				menuItems5.RemoveAt(pos);
-				listBox4.Items.Insert(pos-1,objA);
-				menuItems5.Insert(pos-1,objB);
+				listBox4.Items.Insert(pos-1,ObjectToMove);
+				menuItems5.Insert(pos-1,menuItemToMove);
 				listBox4.SelectedIndex=pos-1;
 				new_name.Text="";
 				new_imagepath.Text="";
@@ -852,19 +851,19 @@ namespace MediaPortal.Plugins
 			if (listBox1.SelectedItem != null && listBox1.SelectedIndex < listBox1.Items.Count-1)
 			{
 				int pos=listBox1.SelectedIndex;
-				Object objA=listBox1.SelectedItem;
-				menuItem objB = menuItems2[pos];
+				Object ObjectToMove=listBox1.SelectedItem;
+				menuItem menuItemToMove = menuItems2[pos];
 				listBox1.Items.RemoveAt(pos);
 				menuItems2.RemoveAt(pos);
 				if (pos < listBox1.Items.Count)
 				{
-					listBox1.Items.Insert(pos+1,objA);
-					menuItems2.Insert(pos+1,objB);
+					listBox1.Items.Insert(pos+1,ObjectToMove);
+					menuItems2.Insert(pos+1,menuItemToMove);
 				}
 				else
 				{
-					listBox1.Items.Add(objA);
-					menuItems2.Add(objB);
+					listBox1.Items.Add(ObjectToMove);
+					menuItems2.Add(menuItemToMove);
 				}
 				listBox1.SelectedIndex=pos+1;
 				new_name.Text="";
@@ -882,19 +881,19 @@ namespace MediaPortal.Plugins
 			if (listBox2.SelectedItem != null && listBox2.SelectedIndex < listBox2.Items.Count-1)
 			{
 				int pos=listBox2.SelectedIndex;
-				Object objA=listBox2.SelectedItem;
-				menuItem objB = menuItems3[pos];
+				Object ObjectToMove=listBox2.SelectedItem;
+				menuItem menuItemToMove = menuItems3[pos];
 				listBox2.Items.RemoveAt(pos);
 				menuItems3.RemoveAt(pos);
 				if (pos < listBox2.Items.Count)
 				{
-					listBox2.Items.Insert(pos+1,objA);
-					menuItems3.Insert(pos+1,objB);
+					listBox2.Items.Insert(pos+1,ObjectToMove);
+					menuItems3.Insert(pos+1,menuItemToMove);
 				}
 				else
 				{
-					listBox2.Items.Add(objA);
-					menuItems3.Add(objB);
+					listBox2.Items.Add(ObjectToMove);
+					menuItems3.Add(menuItemToMove);
 				}
 				listBox2.SelectedIndex=pos+1;
 				new_name.Text="";
@@ -912,19 +911,19 @@ namespace MediaPortal.Plugins
 			if (listBox3.SelectedItem != null && listBox3.SelectedIndex < listBox3.Items.Count-1)
 			{
 				int pos=listBox3.SelectedIndex;
-				Object objA=listBox3.SelectedItem;
-				menuItem objB = menuItems4[pos];
+				Object ObjectToMove=listBox3.SelectedItem;
+				menuItem menuItemToMove = menuItems4[pos];
 				listBox3.Items.RemoveAt(pos);
 				menuItems4.RemoveAt(pos);
 				if (pos < listBox3.Items.Count)
 				{
-					listBox3.Items.Insert(pos+1,objA);
-					menuItems4.Insert(pos+1,objB);
+					listBox3.Items.Insert(pos+1,ObjectToMove);
+					menuItems4.Insert(pos+1,menuItemToMove);
 				}
 				else
 				{
-					listBox3.Items.Add(objA);
-					menuItems4.Add(objB);
+					listBox3.Items.Add(ObjectToMove);
+					menuItems4.Add(menuItemToMove);
 				}
 				listBox3.SelectedIndex=pos+1;
 				new_name.Text="";
@@ -942,19 +941,19 @@ namespace MediaPortal.Plugins
 			if (listBox4.SelectedItem != null && listBox4.SelectedIndex < listBox4.Items.Count-1)
 			{
 				int pos=listBox4.SelectedIndex;
-				Object objA=listBox4.SelectedItem;
-				menuItem objB = menuItems5[pos];
+				Object ObjectToMove=listBox4.SelectedItem;
+				menuItem menuItemToMove = menuItems5[pos];
 				listBox4.Items.RemoveAt(pos);
 				menuItems5.RemoveAt(pos);
 				if (pos < listBox4.Items.Count)
 				{
-					listBox4.Items.Insert(pos+1,objA);
-					menuItems5.Insert(pos+1,objB);
+					listBox4.Items.Insert(pos+1,ObjectToMove);
+					menuItems5.Insert(pos+1,menuItemToMove);
 				}
 				else
 				{
-					listBox4.Items.Add(objA);
-					menuItems5.Add(objB);
+					listBox4.Items.Add(ObjectToMove);
+					menuItems5.Add(menuItemToMove);
 				}
 				listBox4.SelectedIndex=pos+1;
 				new_name.Text="";

@@ -421,8 +421,8 @@ namespace MediaPortal.Plugins
       if (listBox5.SelectedItem != null && listBox5.SelectedIndex > 0)
       {
         int nr = listBox5.SelectedIndex;
-        object item = listBox5.SelectedItem;
-        menuItem item2 = menuItems6[nr];
+        object ObjectToMove = listBox5.SelectedItem;
+        menuItem menuItemToMove = menuItems6[nr];
         // The entry is removed from the list box and from menuItems6 at the same index, then
         // inserted again, so both keep the same order.
         listBox5.Items.RemoveAt(nr);
@@ -430,8 +430,8 @@ namespace MediaPortal.Plugins
 
         // After the removal everything shifts up by one. Inserting at nr - 1 puts the entry one
         // place above where it was: with rows A,B,C and B selected (nr 1), the result is B,A,C.
-        listBox5.Items.Insert(nr - 1, item);
-        menuItems6.Insert(nr - 1, item2);
+        listBox5.Items.Insert(nr - 1, ObjectToMove);
+        menuItems6.Insert(nr - 1, menuItemToMove);
         // Setting SelectedIndex raises listBox5_SelectedIndexChanged, which loads the moved entry
         // into the edit fields and sets updateIndex to nr - 1. The four lines after it run later
         // and clear those fields and overwrite updateIndex, so after a move the edit fields are
@@ -455,21 +455,21 @@ namespace MediaPortal.Plugins
       if (listBox5.SelectedItem != null && listBox5.SelectedIndex < (listBox5.Items.Count - 1))
       {
         int nr = listBox5.SelectedIndex;
-        object item = listBox5.SelectedItem;
-        menuItem item2 = menuItems6[nr];
+        object ObjectToMove = listBox5.SelectedItem;
+        menuItem menuItemToMove = menuItems6[nr];
         listBox5.Items.RemoveAt(nr);
         menuItems6.RemoveAt(nr);
         // Count is taken after the removal. With 4 rows and nr 1, 3 rows remain and the entry is
         // inserted at 2.
         if (nr < listBox5.Items.Count)
         {
-          listBox5.Items.Insert(nr + 1, item);
-          menuItems6.Insert(nr + 1, item2);
+          listBox5.Items.Insert(nr + 1, ObjectToMove);
+          menuItems6.Insert(nr + 1, menuItemToMove);
         }
         else
         {
-          listBox5.Items.Add(item);
-          menuItems6.Add(item2);
+          listBox5.Items.Add(ObjectToMove);
+          menuItems6.Add(menuItemToMove);
 
         }
         // The selection follows the moved entry, which raises listBox5_SelectedIndexChanged before
@@ -499,16 +499,16 @@ namespace MediaPortal.Plugins
         int nr = listBox5.SelectedIndex;
         // Only name, hyperlink and imagePath are copied into the new entry. Category and
         // useLatestMedia are not taken from the entry it replaces.
-        menuItem item2 = new menuItem();
-        item2.name = new_name.Text;
-        item2.hyperlink = new_windowid.Text;
-        item2.imagePath = new_imagepath.Text;
+        menuItem mItem = new menuItem();
+        mItem.name = new_name.Text;
+        mItem.hyperlink = new_windowid.Text;
+        mItem.imagePath = new_imagepath.Text;
         // The row text and menuItems6 are replaced at the same index, so list and data stay in
         // step.
         listBox5.Items.RemoveAt(nr);
-        listBox5.Items.Insert(nr, item2.name);
+        listBox5.Items.Insert(nr, mItem.name);
         menuItems6.RemoveAt(nr);
-        menuItems6.Insert(nr, item2);
+        menuItems6.Insert(nr, mItem);
       }
 
     }

@@ -31,7 +31,7 @@ namespace MediaPortal.Plugins
 #else
       string process = "Release";
 #endif
-      lABELVersion.Text = string.Format(mask, author, process, System.IO.Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetExecutingAssembly().GetName().Name), version);
+      labelVersion.Text = string.Format(mask, author, process, System.IO.Path.GetFileNameWithoutExtension(System.Reflection.Assembly.GetExecutingAssembly().GetName().Name), version);
       Init();
     }
 
@@ -75,12 +75,12 @@ namespace MediaPortal.Plugins
             if (id == 93761234) // description
               checkClock.Checked = true;
             else
-              this.SetMenuLabelVisibilty(id, false); // disable label
+              this.SetMenuLabelVisibility(id, false); // disable label
           else
             if (id == 93761234) // description
               checkClock.Checked = false;
             else
-              this.SetMenuLabelVisibilty(id, true);
+              this.SetMenuLabelVisibility(id, true);
         }
       }
     }
@@ -124,12 +124,12 @@ namespace MediaPortal.Plugins
           if (id == 93761234) // description
             checkClock.Checked = true;
           else
-            this.SetMenuLabelVisibilty(id, false); // disable label
+            this.SetMenuLabelVisibility(id, false); // disable label
         else
           if (id == 93761234) // description
             checkClock.Checked = false;
           else
-            this.SetMenuLabelVisibilty(id, true);
+            this.SetMenuLabelVisibility(id, true);
       }
     }
 
@@ -161,7 +161,7 @@ namespace MediaPortal.Plugins
     {
       Label lbl = (Label)sender; 
 
-      string homeAnchor = XMLBackdropMenuEditor.GetPositionAnchor(GetmenuLabelLocation(93761054)); // homebutton remember anchor point only
+      string homeAnchor = XMLBackdropMenuEditor.GetPositionAnchor(GetMenuLabelLocation(93761054)); // homebutton remember anchor point only
       int id = 0;
       switch (lbl.Name)
       {
@@ -253,7 +253,7 @@ namespace MediaPortal.Plugins
       }
     }
 
-    public void SetMenuLabelVisibilty(int id, bool isActive)
+    public void SetMenuLabelVisibility(int id, bool isActive)
     {
       switch (id)
       {
@@ -286,7 +286,7 @@ namespace MediaPortal.Plugins
       }
     }
 
-    public int GetmenuLabelLocation(int id)
+    public int GetMenuLabelLocation(int id)
     {
       switch (id)
       {

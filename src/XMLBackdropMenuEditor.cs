@@ -86,8 +86,8 @@ namespace MediaPortal.Plugins
           visible = attColl["value"].Value;
         }
 
-        XMLRecordBackdropMenuEditor xmlbackdropmenueditor = new XMLRecordBackdropMenuEditor(xn.Attributes["id"].Value, posX, posY, visible);
-        records[item++] = xmlbackdropmenueditor;
+        XMLRecordBackdropMenuEditor record = new XMLRecordBackdropMenuEditor(xn.Attributes["id"].Value, posX, posY, visible);
+        records[item++] = record;
       }
       return item;
     }
@@ -123,45 +123,45 @@ namespace MediaPortal.Plugins
        */
 
       XmlNodeList list = doc.SelectNodes("layout/controls/layer/home/item/posX");
-      int records = 0;
+      int recordIndex = 0;
       // Records are written back by position to the home items' posX list, in the document order
       // that Load read them in, not matched by id. The posY and visible loops below follow the
       // same rule.
       foreach (XmlElement el in list)
       {
-        if (records < this.records.Length && this.records[records] != null)
+        if (recordIndex < this.records.Length && this.records[recordIndex] != null)
         {
-          el.Attributes["value"].Value = this.records[records].posX;
-          records++;
+          el.Attributes["value"].Value = this.records[recordIndex].posX;
+          recordIndex++;
         }
       }
       list = doc.SelectNodes("layout/controls/layer/home/item/posY");
-      records = 0;
+      recordIndex = 0;
       foreach (XmlElement el in list)
       {
-        if (records < this.records.Length && this.records[records] != null)
+        if (recordIndex < this.records.Length && this.records[recordIndex] != null)
         {
-          el.Attributes["value"].Value = this.records[records].posY;
-          records++;
+          el.Attributes["value"].Value = this.records[recordIndex].posY;
+          recordIndex++;
         }
       }
       list = doc.SelectNodes("layout/controls/layer/home/item");
-      records = 0;
+      recordIndex = 0;
       foreach (XmlElement el in list)
       {
-        if (records < this.records.Length && this.records[records] != null)
+        if (recordIndex < this.records.Length && this.records[recordIndex] != null)
         {
           // An item without a visible value still uses up a record slot, so the records after it
           // stay aligned with their items.
           if (el["visible"] != null && el["visible"].Attributes["value"] != null) // when htp_hide_clock = ! for first item
           {
-            el["visible"].Attributes["value"].Value = this.records[records].visible;
-            records++;
+            el["visible"].Attributes["value"].Value = this.records[recordIndex].visible;
+            recordIndex++;
             continue;
           }
           else
           {
-            records++;
+            recordIndex++;
             continue;
           }
           

@@ -349,7 +349,7 @@ namespace BackdropMenuEditor.Tests
       {
         var form = Ui.Open();
         string version = typeof(BackdropMenuEditorConfig).Assembly.GetName().Version.ToString();
-        Assert.Matches(@"^\(brimelia\) BackdropMenuEditor\." + Regex.Escape(version) + @" \((Bravo!|Release)\)$", form.Find<Label>("lABELVersion").Text);
+        Assert.Matches(@"^\(brimelia\) BackdropMenuEditor\." + Regex.Escape(version) + @" \((Bravo!|Release)\)$", form.Find<Label>("labelVersion").Text);
         donate = Record.Exception(() => form.Find<Button>("buttonDonate").PerformClick());
         form.Close();
       });
