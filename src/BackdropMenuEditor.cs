@@ -230,9 +230,9 @@ namespace MediaPortal.Plugins
         int actWin = GUIWindowManager.ActiveWindow;
         if (action.wID == MediaPortal.GUI.Library.Action.ActionType.ACTION_MOVE_LEFT)
         {
-          // Windows 2005 and TV fullscreen never restart the timer, matching the stop in
+          // Video and TV fullscreen never restart the timer, matching the stop in
           // GUIWindowManager_OnActivateWindow.
-          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != 2005)
+          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != (int)GUIWindow.Window.WINDOW_FULLSCREEN_VIDEO)
             refreshTimer.Start();
 
           GUIControl.HideControl(actWin, 93761254); // HideControl DescriptionBackground
@@ -251,7 +251,7 @@ namespace MediaPortal.Plugins
         }
         else if (action.wID == MediaPortal.GUI.Library.Action.ActionType.ACTION_MOVE_RIGHT)
         {
-          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != 2005)
+          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != (int)GUIWindow.Window.WINDOW_FULLSCREEN_VIDEO)
             refreshTimer.Start();
 
           GUIControl.ShowControl(actWin, 93761254); // ShowControl DescriptionBackground
@@ -261,7 +261,7 @@ namespace MediaPortal.Plugins
         }
         else if (action.wID == MediaPortal.GUI.Library.Action.ActionType.ACTION_MOVE_UP)
         {
-          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != 2005)
+          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != (int)GUIWindow.Window.WINDOW_FULLSCREEN_VIDEO)
             refreshTimer.Start();
 
           GUIControl.HideControl(actWin, 93761264); // button right
@@ -274,7 +274,7 @@ namespace MediaPortal.Plugins
         }
         else if (action.wID == MediaPortal.GUI.Library.Action.ActionType.ACTION_MOVE_DOWN)
         {
-          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != 2005)
+          if (refreshTimer != null && refreshTimer.Enabled == false && actWin != (int)GUIWindow.Window.WINDOW_TVFULLSCREEN && actWin != (int)GUIWindow.Window.WINDOW_FULLSCREEN_VIDEO)
             refreshTimer.Start();
 
           GUIControl.ShowControl(actWin, 93761264); // button right
@@ -340,7 +340,7 @@ namespace MediaPortal.Plugins
             GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761234); // show description
             _isVisible = true;
           }
-          else if (actWin == 9811 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() == 50) //fullscreen music visualization
+          else if (actWin == 9811 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() == 50) // TV series
           {
             GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761234); // show description
             GUIControl.FocusControl(GUIWindowManager.ActiveWindow, 93761234);
@@ -400,12 +400,12 @@ namespace MediaPortal.Plugins
           else if (actWin == 96742) //LorveLia's Image Slideshow
           {
             string layout = GUIPropertyManager.GetProperty("#facadeview.layout");
-            // Focus ids 9879876, 9879877, WINDOW_VIDEOS, 4755, 69999 and 992899 keep their focus.
+            // Focus ids 9879876, 9879877, 6, 4755, 69999 and 992899 keep their focus.
             // Only other ids move focus onto the description control.
             if (layout != null && !layout.Equals("coverflow") && GUIWindowManager.GetWindow(actWin).GetFocusControlId() == 50)
             {
               GUIControl.ShowControl(GUIWindowManager.ActiveWindow, 93761234); // show description
-              if (GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879876 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879877 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != (int)GUIWindow.Window.WINDOW_VIDEOS && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 4755 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 69999 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 992899)//do not set focus on Scroll or Menu Up
+              if (GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879876 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879877 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 6 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 4755 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 69999 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 992899)//do not set focus on Scroll or Menu Up
                 GUIControl.FocusControl(GUIWindowManager.ActiveWindow, 93761234);
               _isVisible = true;
             }
@@ -424,7 +424,7 @@ namespace MediaPortal.Plugins
           if (_isVisible && GUIWindowManager.ActiveWindow != (int)GUIWindow.Window.WINDOW_SECOND_HOME)
           {
             GUIControl.HideControl(GUIWindowManager.ActiveWindow, 93761234); // hide description
-            if (GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879876 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879877 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != (int)GUIWindow.Window.WINDOW_VIDEOS && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 4755 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 69999 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 992899)
+            if (GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879876 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 9879877 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 6 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 4755 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 69999 && GUIWindowManager.GetWindow(actWin).GetFocusControlId() != 992899)
               GUIControl.FocusControl(GUIWindowManager.ActiveWindow, 50);
             _isVisible = false;
           }

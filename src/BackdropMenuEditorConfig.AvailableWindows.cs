@@ -244,7 +244,6 @@ namespace MediaPortal.Plugins
                 else if (name.StartsWith("BackdropMenuEditor_selector")) { skip = false; }
                 else if (name.StartsWith("BackdropMenuEditor_currentvideo")) { skip = false; }
                 else if (name.StartsWith("BackdropMenuEditor")) { skip = true; }
-                else if (name.StartsWith("BackdropMenuEditor")) { skip = true; }
                 else if (name.StartsWith(".watched")) { skip = true; }
 
                 if (!skip)

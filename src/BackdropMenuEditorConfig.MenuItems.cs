@@ -265,7 +265,7 @@ namespace MediaPortal.Plugins
                     mItem.imagePath = new_imagepath.Text;
                 }
 
-                // Set sub category - only used for videos
+                // Set sub category - only used for Moving Pictures and Online Videos
                 if (new_windowid.Text.Equals("96742"))
                 {
                     // Categories are filled in only for the window ids handled below. An empty
@@ -287,7 +287,7 @@ namespace MediaPortal.Plugins
                         mItem.subCategory = "";
                     }
                 }
-                // Added for the TvSeries trigger - used to show only Main/Sub genres for each viedo selected
+                // Online Videos - site and category
                 if (new_windowid.Text.Equals("4755"))
                 {
                     if (comboBox21.SelectedItem != null)
@@ -308,7 +308,7 @@ namespace MediaPortal.Plugins
                     }
                 }
 
-				// Online Videos - to be used to display backgrounds
+				// TV Series - to be used to display backgrounds
 
                 if (new_windowid.Text.Equals("9811"))
                 {
@@ -323,10 +323,10 @@ namespace MediaPortal.Plugins
                     }
                 }
 
-				// Pictures - needed to load backgrounds
+				// Pictures and MP Music - needed to load backgrounds
 				if (new_windowid.Text.Equals("2") || new_windowid.Text.Equals("504"))
 					{
-						// Both picture window ids share the same category choice.
+						// Both window ids share the music view choice.
 						if (comboBox22.SelectedItem != null)
 						{
 							mItem.mainCategory = comboBox22.SelectedItem.ToString();
@@ -351,7 +351,7 @@ namespace MediaPortal.Plugins
                             // An updateIndex of 999 means "add". The item goes to the end of both
                             // the list and its list box, so their indexes stay paired.
                             menuItems1.Add(mItem);
-                            used_list.Items.Add(mItem.name.ToString());
+                            used_list.Items.Add(mItem.name);
                         }
                         // Updating an existing menu item
                         else
@@ -362,7 +362,7 @@ namespace MediaPortal.Plugins
                             used_list.Items.RemoveAt(updateIndex);
                             menuItems1.RemoveAt(updateIndex);
                             menuItems1.Insert(updateIndex, mItem);
-                            used_list.Items.Insert(updateIndex, mItem.name.ToString());
+                            used_list.Items.Insert(updateIndex, mItem.name);
                         }
                     }
                     else
@@ -379,7 +379,7 @@ namespace MediaPortal.Plugins
                         if (updateIndex == 999)
                         {
                             menuItems2.Add(mItem);
-                            listBox1.Items.Add(mItem.name.ToString());
+                            listBox1.Items.Add(mItem.name);
                         }
                         // Updating an existing menu item
                         else
@@ -387,7 +387,7 @@ namespace MediaPortal.Plugins
                             listBox1.Items.RemoveAt(updateIndex);
                             menuItems2.RemoveAt(updateIndex);
                             menuItems2.Insert(updateIndex, mItem);
-                            listBox1.Items.Insert(updateIndex, mItem.name.ToString());
+                            listBox1.Items.Insert(updateIndex, mItem.name);
                         }
                     }
                     else
@@ -404,7 +404,7 @@ namespace MediaPortal.Plugins
                         if (updateIndex == 999)
                         {
                             menuItems3.Add(mItem);
-                            listBox2.Items.Add(mItem.name.ToString());
+                            listBox2.Items.Add(mItem.name);
                         }
                         // Updating an existing menu item
                         else
@@ -412,7 +412,7 @@ namespace MediaPortal.Plugins
                             listBox2.Items.RemoveAt(updateIndex);
                             menuItems3.RemoveAt(updateIndex);
                             menuItems3.Insert(updateIndex, mItem);
-                            listBox2.Items.Insert(updateIndex, mItem.name.ToString());
+                            listBox2.Items.Insert(updateIndex, mItem.name);
                         }
                     }
                     else
@@ -428,7 +428,7 @@ namespace MediaPortal.Plugins
                         if (updateIndex == 999)
                         {
                             menuItems4.Add(mItem);
-                            listBox3.Items.Add(mItem.name.ToString());
+                            listBox3.Items.Add(mItem.name);
                         }
                         // Updating an existing menu item
                         else
@@ -436,7 +436,7 @@ namespace MediaPortal.Plugins
                             listBox3.Items.RemoveAt(updateIndex);
                             menuItems4.RemoveAt(updateIndex);
                             menuItems4.Insert(updateIndex, mItem);
-                            listBox3.Items.Insert(updateIndex, mItem.name.ToString());
+                            listBox3.Items.Insert(updateIndex, mItem.name);
                         }
                     }
                     else
@@ -452,7 +452,7 @@ namespace MediaPortal.Plugins
                         if (updateIndex == 999)
                         {
                             menuItems5.Add(mItem);
-                            listBox4.Items.Add(mItem.name.ToString());
+                            listBox4.Items.Add(mItem.name);
                         }
                         // Updating an existing menu item
                         else
@@ -460,7 +460,7 @@ namespace MediaPortal.Plugins
                             listBox4.Items.RemoveAt(updateIndex);
                             menuItems5.RemoveAt(updateIndex);
                             menuItems5.Insert(updateIndex, mItem);
-                            listBox4.Items.Insert(updateIndex, mItem.name.ToString());
+                            listBox4.Items.Insert(updateIndex, mItem.name);
                         }
                     }
                     else
@@ -477,7 +477,7 @@ namespace MediaPortal.Plugins
                         if (updateIndex == 999)
                         {
                             menuItems6.Add(mItem);
-                            listBox5.Items.Add(mItem.name.ToString());
+                            listBox5.Items.Add(mItem.name);
                         }
                         // Updating an existing menu item
                         else
@@ -485,7 +485,7 @@ namespace MediaPortal.Plugins
                             listBox5.Items.RemoveAt(updateIndex);
                             menuItems6.RemoveAt(updateIndex);
                             menuItems6.Insert(updateIndex, mItem);
-                            listBox5.Items.Insert(updateIndex, mItem.name.ToString());
+                            listBox5.Items.Insert(updateIndex, mItem.name);
                         }
                     }
                     else

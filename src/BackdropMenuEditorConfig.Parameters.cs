@@ -143,7 +143,7 @@ namespace MediaPortal.Plugins
                 return;
             }
             //MP Music
-            else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+            else if (new_windowid.Text.Equals("504"))
             {
                 // Same pattern for MP Music. Only the music view picker and its label stay
                 // visible.
@@ -400,9 +400,9 @@ namespace MediaPortal.Plugins
             rawXML.AppendLine(submenu_visibility.Replace("<visible allowhiddenfocus=\"true\">", "<visible allowhiddenfocus=\"true\">control.isvisible(93761236)+"));
             // The zoom centre is the horizontal middle of the 333-wide image and its bottom edge
             // (substart + substartOffset, always 977), so it opens upward from the menu bar.
-            rawXML.AppendLine("  <animation effect=\"zoom\" start=\"90,10\" end=\"100,100\" acceleration=\"-1.3\" center=\"" + (int.Parse(submenu_x) + 166) + "," + int.Parse((substart + substartOffset).ToString()) + "\" time=\"320\" reversible=\"true\">visible</animation>  ");
+            rawXML.AppendLine("  <animation effect=\"zoom\" start=\"90,10\" end=\"100,100\" acceleration=\"-1.3\" center=\"" + (int.Parse(submenu_x) + 166) + "," + (substart + substartOffset) + "\" time=\"320\" reversible=\"true\">visible</animation>  ");
             rawXML.AppendLine("  <animation effect=\"fade\" start=\"0\" end =\"100\" time=\"120\" acceleration=\"-1.2\" reversible=\"true\">hidden</animation>");
-            rawXML.AppendLine("  <animation effect=\"zoom\" start=\"100,100\" end=\"100,10\" center=\"" + (int.Parse(submenu_x) + 166) + "," + int.Parse((substart + substartOffset).ToString()) + "\" time=\"120\" acceleration=\"-1.2\" reversible=\"true\">hidden</animation>  ");
+            rawXML.AppendLine("  <animation effect=\"zoom\" start=\"100,100\" end=\"100,10\" center=\"" + (int.Parse(submenu_x) + 166) + "," + (substart + substartOffset) + "\" time=\"120\" acceleration=\"-1.2\" reversible=\"true\">hidden</animation>  ");
             rawXML.AppendLine("</control>");
 
             rawXML.AppendLine(" ");

@@ -177,7 +177,7 @@ namespace MediaPortal.Plugins
                 ArrayList catNames = null;
                 try
                 {
-                    catNames = (ArrayList)OnlineVideoHandler.GetCategories(comboBox21.SelectedItem.ToString());
+                    catNames = OnlineVideoHandler.GetCategories(comboBox21.SelectedItem.ToString());
                 }
                 catch { }
 
@@ -342,8 +342,7 @@ namespace MediaPortal.Plugins
                 OnlineVideos.OnlineVideoSettings.Instance.DownloadDir = downloadDir;
                 OnlineVideos.OnlineVideoSettings.Instance.FavDB = OnlineVideos.MediaPortal1.FavoritesDatabase.Instance;
 
-                OnlineVideos.OnlineVideoSettings oSetting = OnlineVideos.OnlineVideoSettings.Instance;
-                oSetting.LoadSites();
+                OnlineVideos.OnlineVideoSettings.Instance.LoadSites();
                 OnlineVideos.OnlineVideoSettings.Instance.BuildSiteUtilsList();
                 foreach (KeyValuePair<string, OnlineVideos.Sites.SiteUtilBase> site in OnlineVideos.OnlineVideoSettings.Instance.SiteUtilsList)
                 {
@@ -376,12 +375,11 @@ namespace MediaPortal.Plugins
                 // The categories are listed whether or not they were discovered by an earlier call.
                 if (findSite.Value.Settings.Categories != null)
                 {
-                    List<string> categoryList = new List<string>();
-                    categoryList = findSite.Value.Settings.Categories.Select(c => c.Name).ToList();
+                    List<string> categoryList = findSite.Value.Settings.Categories.Select(c => c.Name).ToList();
 
                     for (int j = 0; j < categoryList.Count; j++)
                     {
-                        al.Add(categoryList[j].ToString());
+                        al.Add(categoryList[j]);
                     }
                 }
                 return al;

@@ -340,37 +340,37 @@ namespace MediaPortal.Plugins
       // a null name throws before this point. A name that matches no test keeps this fallback
       // folder. "map" is tested last, so it only catches names that none of the earlier words
       // matched.
-      string f = ("pluginsbg");
+      string f = "pluginsbg";
 
       // The first matching test wins, so a word must be tested before any shorter word it
       // contains. "tvseries", "guide" and "4tr" come before "tv", and "globalsearch" comes before
       // "music". A name like "Music Videos" lowers to "music videos", matches "video" first and
       // returns "movies", not "music".
-      if (val.IndexOf("emulator") >= 0) f = ("emulator");
-      else if (val.IndexOf("programs") >= 0) f = ("games");
-      else if (val.IndexOf("lastfm") >= 0) f = ("lastfm");
-      else if (val.IndexOf("lyrics") >= 0) f = ("lyrics");
-      else if (val.IndexOf("mediaslayer") >= 0) f = ("movies");
-      else if (val.IndexOf("films") >= 0) f = ("movies");
-      else if (val.IndexOf("movingpictures") >= 0) f = ("movies");
-      else if (val.IndexOf("video") >= 0) f = ("movies");
-      else if (val.IndexOf("dvd") >= 0) f = ("movies");
-      else if (val.IndexOf("youtube") >= 0) f = ("movies");
-      else if (val.IndexOf("globalsearch") >= 0) f = ("music");
-      else if (val.IndexOf("music") >= 0) f = ("music");
-      else if (val.IndexOf("mvids") >= 0) f = ("music");
-      else if (val.IndexOf("pics") >= 0) f = ("pictures");
-      else if (val.IndexOf("radio") >= 0) f = ("radio");
-      else if (val.IndexOf("settings") >= 0) f = ("settings");
-      else if (val.IndexOf("mynumberplace") >= 0) f = ("suduko");
-      else if (val.IndexOf("tetris") >= 0) f = ("tetris");
-      else if (val.IndexOf("guide") >= 0) f = ("tvguide");
-      else if (val.IndexOf("4tr") >= 0) f = ("tv");
-      else if (val.IndexOf("tvseries") >= 0) f = ("tvseries");
-      else if (val.IndexOf("tv") >= 0) f = ("tv");
-      else if (val.IndexOf("dripper") >= 0) f = ("tv");
-      else if (val.IndexOf("weather") >= 0) f = ("weatherbg");
-      else if (val.IndexOf("map") >= 0) f = ("worldmap");
+      if (val.IndexOf("emulator") >= 0) f = "emulator";
+      else if (val.IndexOf("programs") >= 0) f = "games";
+      else if (val.IndexOf("lastfm") >= 0) f = "lastfm";
+      else if (val.IndexOf("lyrics") >= 0) f = "lyrics";
+      else if (val.IndexOf("mediaslayer") >= 0) f = "movies";
+      else if (val.IndexOf("films") >= 0) f = "movies";
+      else if (val.IndexOf("movingpictures") >= 0) f = "movies";
+      else if (val.IndexOf("video") >= 0) f = "movies";
+      else if (val.IndexOf("dvd") >= 0) f = "movies";
+      else if (val.IndexOf("youtube") >= 0) f = "movies";
+      else if (val.IndexOf("globalsearch") >= 0) f = "music";
+      else if (val.IndexOf("music") >= 0) f = "music";
+      else if (val.IndexOf("mvids") >= 0) f = "music";
+      else if (val.IndexOf("pics") >= 0) f = "pictures";
+      else if (val.IndexOf("radio") >= 0) f = "radio";
+      else if (val.IndexOf("settings") >= 0) f = "settings";
+      else if (val.IndexOf("mynumberplace") >= 0) f = "suduko";
+      else if (val.IndexOf("tetris") >= 0) f = "tetris";
+      else if (val.IndexOf("guide") >= 0) f = "tvguide";
+      else if (val.IndexOf("4tr") >= 0) f = "tv";
+      else if (val.IndexOf("tvseries") >= 0) f = "tvseries";
+      else if (val.IndexOf("tv") >= 0) f = "tv";
+      else if (val.IndexOf("dripper") >= 0) f = "tv";
+      else if (val.IndexOf("weather") >= 0) f = "weatherbg";
+      else if (val.IndexOf("map") >= 0) f = "worldmap";
       return f;
     }
 

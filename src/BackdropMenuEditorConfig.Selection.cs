@@ -42,7 +42,7 @@ namespace MediaPortal.Plugins
           {
             comboBox23.SelectedItem = menuItems1[nr].mainCategory;
           }
-          else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+          else if (new_windowid.Text.Equals("504"))
           {
             comboBox22.SelectedItem = menuItems1[nr].mainCategory;
           }
@@ -129,7 +129,7 @@ namespace MediaPortal.Plugins
           {
             comboBox23.SelectedItem = menuItems2[nr].mainCategory;
           }
-          else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+          else if (new_windowid.Text.Equals("504"))
           {
             comboBox22.SelectedItem = menuItems2[nr].mainCategory;
           }
@@ -204,7 +204,7 @@ namespace MediaPortal.Plugins
           {
             comboBox23.SelectedItem = menuItems3[nr].mainCategory;
           }
-          else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+          else if (new_windowid.Text.Equals("504"))
           {
             comboBox22.SelectedItem = menuItems3[nr].mainCategory;
           }
@@ -279,7 +279,7 @@ namespace MediaPortal.Plugins
           {
             comboBox23.SelectedItem = menuItems4[nr].mainCategory;
           }
-          else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+          else if (new_windowid.Text.Equals("504"))
           {
             comboBox22.SelectedItem = menuItems4[nr].mainCategory;
           }
@@ -354,7 +354,7 @@ namespace MediaPortal.Plugins
           {
             comboBox23.SelectedItem = menuItems5[nr].mainCategory;
           }
-          else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+          else if (new_windowid.Text.Equals("504"))
           {
             comboBox22.SelectedItem = menuItems5[nr].mainCategory;
           }
@@ -538,7 +538,7 @@ namespace MediaPortal.Plugins
           {
             comboBox23.SelectedItem = menuItems6[nr].mainCategory;
           }
-          else if (new_windowid.Text.Equals("504") || new_windowid.Text.Equals("504"))
+          else if (new_windowid.Text.Equals("504"))
           {
             comboBox22.SelectedItem = menuItems6[nr].mainCategory;
           }

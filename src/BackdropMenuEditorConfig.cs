@@ -112,7 +112,7 @@ namespace MediaPortal.Plugins
         for (int i = 0; i < maxRecords; i++)
         {
           id = Convert.ToInt32(primaryHomeEditor.Records[i].id);
-          if (id != 2 && id != 3 && id != 8 && id != 10 && id != 20 && id != 20)
+          if (id != 2 && id != 3 && id != 8 && id != 10 && id != 20)
             continue;
           this.SetMenuLabelLocation(id, primaryHomeEditor.Records[i].posX, primaryHomeEditor.Records[i].posY);
         }
