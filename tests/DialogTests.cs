@@ -22,7 +22,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C1_home_layout_places_the_labels_saves_a_dragged_label_reloads_and_exits()
+    public void Home_layout_places_the_labels_saves_a_dragged_label_reloads_and_exits()
     {
       Sample.Copy();
       var seen = Ui.Run(() =>
@@ -47,7 +47,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C1_a_basichome_without_the_home_structure_says_so_and_the_dialog_closes()
+    public void A_basichome_without_the_home_structure_says_so_and_the_dialog_closes()
     {
       Sample.Copy();
       File.WriteAllText(Basichome, "<layout><controls><layer /></controls></layout>");
@@ -56,7 +56,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C2_hide_the_clock_writes_doHideClock_at_once()
+    public void Hide_the_clock_writes_doHideClock_at_once()
     {
       Sample.Copy();
       Ui.Run(() =>
@@ -71,7 +71,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C3_the_editor_loads_the_skin_windows_the_six_menus_and_the_fanart_keys()
+    public void The_editor_loads_the_skin_windows_the_six_menus_and_the_fanart_keys()
     {
       Sample.Copy();
       Assert.False(File.Exists(Sample.File("Config", "BackdropMenuEditor.xml")));
@@ -118,7 +118,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C4_menu_settings_load_and_the_mode_swaps_the_path_box_for_the_fanart_list_and_browse_opens_a_dialog()
+    public void Menu_settings_load_and_the_mode_swaps_the_path_box_for_the_fanart_list_and_browse_opens_a_dialog()
     {
       Sample.Copy();
       var seen = Ui.Run(() =>
@@ -155,7 +155,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C5_an_available_window_fills_the_item_and_its_plugin_parameters_and_is_added_updated_moved_and_removed()
+    public void An_available_window_fills_the_item_and_its_plugin_parameters_and_is_added_updated_moved_and_removed()
     {
       Sample.Copy();
       var seen = Ui.Run(() =>
@@ -290,7 +290,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C6_save_keeps_a_dated_backup_and_writes_every_setting_and_item_and_refuses_missing_values()
+    public void Save_keeps_a_dated_backup_and_writes_every_setting_and_item_and_refuses_missing_values()
     {
       Sample.Copy();
       var seen = Ui.Run(() =>
@@ -319,7 +319,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C6_yes_on_closing_saves_and_cancel_closes_without_saving()
+    public void Yes_on_closing_saves_and_cancel_closes_without_saving()
     {
       Sample.Copy();
       Ui.Run(() =>
@@ -341,7 +341,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void C7_the_version_label_names_company_build_name_and_version_and_donate_hands_on_the_link()
+    public void The_version_label_names_company_build_name_and_version_and_donate_hands_on_the_link()
     {
       Sample.Copy();
       System.Exception donate = null;
@@ -359,7 +359,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void Fault_a_label_released_where_it_was_loaded_saves_the_position_it_was_loaded_from()
+    public void A_label_released_where_it_was_loaded_saves_the_position_it_was_loaded_from()
     {
       Sample.Copy();
       Ui.Run(() =>
@@ -373,7 +373,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void Fault_picking_an_available_window_clears_the_menu_6_selection_and_a_site_lists_its_categories_every_time()
+    public void Picking_an_available_window_clears_the_menu_6_selection_and_a_site_lists_its_categories_every_time()
     {
       Sample.Copy();
       Ui.Run(() =>

@@ -62,7 +62,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P1_start_hides_the_description_and_runs_the_idle_timer_with_3_and_7_seconds_by_default()
+    public void Start_hides_the_description_and_runs_the_idle_timer_with_3_and_7_seconds_by_default()
     {
       Started((plugin, home) =>
       {
@@ -79,7 +79,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P1_start_does_nothing_for_another_skin()
+    public void Start_does_nothing_for_another_skin()
     {
       Sample.Copy();
       using (var settings = new MediaPortal.Profile.Settings(Sample.File("Config", "MediaPortal.xml")))
@@ -95,7 +95,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P2_fullscreen_stops_the_timer_until_a_key_outside_fullscreen_and_a_window_without_facade_clears_the_layout()
+    public void Fullscreen_stops_the_timer_until_a_key_outside_fullscreen_and_a_window_without_facade_clears_the_layout()
     {
       Started((plugin, home) =>
       {
@@ -118,7 +118,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P3_arrow_keys_show_and_hide_the_overlays_and_left_out_of_the_group_returns_focus()
+    public void Arrow_keys_show_and_hide_the_overlays_and_left_out_of_the_group_returns_focus()
     {
       Started((plugin, home) =>
       {
@@ -144,7 +144,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P4_the_idle_overlay_shows_per_window_and_hides_when_the_user_is_active_again()
+    public void The_idle_overlay_shows_per_window_and_hides_when_the_user_is_active_again()
     {
       Started((plugin, home) =>
       {
@@ -166,7 +166,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P5_after_stop_the_plugin_no_longer_reacts()
+    public void After_stop_the_plugin_no_longer_reacts()
     {
       Started((plugin, home) =>
       {
@@ -180,7 +180,7 @@ namespace BackdropMenuEditor.Tests
     }
 
     [Fact]
-    public void P6_the_setup_entry_describes_the_plugin_and_opens_the_dialog()
+    public void The_setup_entry_describes_the_plugin_and_opens_the_dialog()
     {
       Sample.Copy();
       var plugin = new Plugin();
