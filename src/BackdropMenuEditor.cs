@@ -29,7 +29,7 @@ namespace MediaPortal.Plugins
     private string IdleTimeOther;
     private string IdleTimeBasic;
     private bool _isVisible = false;
-    private int _prevFocusedID = 0;      // se just outside homemenu
+    private int _prevFocusedID = 0;      // set just outside homemenu
     /// <summary>
     /// Starts at 50 so the first refocus on the basic home menu has a valid control id.
     /// </summary>

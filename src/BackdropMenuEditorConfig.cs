@@ -188,7 +188,7 @@ namespace MediaPortal.Plugins
           homeAnchor = "middle";
           break;
       }
-      Point p = new Point(lbl.Location.X, lbl.Location.Y); // labels sit at the buttons' posX/posY, as OffsetMenuLabelLocation places them
+      Point p = lbl.Location; // labels sit at the buttons' posX/posY, as OffsetMenuLabelLocation places them
       XMLBackdropMenuEditor.ChangeButtonPos(id, p, homeAnchor); // update location in xml bufferfile
     }
     #endregion
